@@ -1,0 +1,860 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using System.IO;
+using System.Xml;
+using Calrario.FARApp.Properties;
+using Calrario.FARBiz;
+using Calrario.Tapiex;
+
+namespace Calrario.FARApp
+{
+    /// <summary>
+    /// Give the user a form to update the remote programmable data
+    /// </summary>
+    public partial class RemoteUpdate : Form
+    {
+        private void loadToolStripButton_Click(object sender, EventArgs e)
+        {
+            Stream myStream = null;
+            XmlTextReader rd = null;
+            if (updateOpenFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                try
+                {
+                    if ((myStream = updateOpenFileDialog.OpenFile()) != null)
+                    {
+                        using (myStream)
+                        {
+                            rd = new XmlTextReader(myStream);
+                            // Clearing the resolver keeps the reader from fetching external DTDs
+                            // or entities named in the loaded file.
+                            rd.XmlResolver = null;
+                            // Every node reaches the switch, including the declaration, whitespace
+                            // and the root's start and end tags, so those names must stay in the
+                            // ignored cases below.
+                            while (rd.Read())
+                            {
+                                // parsing according to the XML file loaded
+                                switch (rd.LocalName)
+                                {
+                                    case "TelephoneNumber":
+                                        // Setting Text here raises the same TextChanged handlers
+                                        // as typing, so loaded values are checked and their change
+                                        // boxes are set as if the user entered them.
+                                        telephoneNumberTextBox.Text = rd.ReadElementString();
+                                        break;
+                                    case "ProgrammingCode":
+                                        programmingCodeTextBox.Text = rd.ReadElementString();
+                                        break;
+                                    case "MasterSlaveUnit":
+                                        MasterSlaveUnit = rd.ReadElementString();
+                                        break;
+                                    case "AlarmReceiver1":
+                                        alarmReceiver1TextBox.Text = rd.ReadElementString();
+                                        break;
+                                    case "AlarmReceiver2":
+                                        alarmReceiver2TextBox.Text = rd.ReadElementString();
+                                        break;
+                                    case "TestAlarmReceiver":
+                                        testAlarmReceiverTextBox.Text = rd.ReadElementString();
+                                        break;
+                                    case "BatteryAlarmReceiver":
+                                        batteryAlarmReceiverTextBox.Text = rd.ReadElementString();
+                                        break;
+                                    case "AlarmCode1":
+                                        alarmCode1TextBox.Text = rd.ReadElementString();
+                                        break;
+                                    case "AlarmCode2":
+                                        alarmCode2TextBox.Text = rd.ReadElementString();
+                                        break;
+                                    case "TestAlarmCode":
+                                        testAlarmCodeTextBox.Text = rd.ReadElementString();
+                                        break;
+                                    case "BatteryAlarmCode":
+                                        batteryAlarmCodeTextBox.Text = rd.ReadElementString();
+                                        break;
+                                    case "SequenceReceiver3":
+                                        sequenceReceiver3TextBox.Text = rd.ReadElementString();
+                                        break;
+                                    case "SequenceReceiver4":
+                                        sequenceReceiver4TextBox.Text = rd.ReadElementString();
+                                        break;
+                                    case "SequenceReceiver5":
+                                        sequenceReceiver5TextBox.Text = rd.ReadElementString();
+                                        break;
+                                    case "SequenceReceiver6":
+                                        sequenceReceiver6TextBox.Text = rd.ReadElementString();
+                                        break;
+                                    case "AlarmType":
+                                        // A value outside the control's Minimum and Maximum
+                                        // throws, and the catch below then abandons the rest of
+                                        // the file.
+                                        alarmTypeNumericUpDown.Value = rd.ReadElementContentAsDecimal();
+                                        break;
+                                    case "LEDSequence":
+                                        LEDSequenceRadioButton = rd.ReadElementString();
+                                        break;
+                                    case "DialToneDetection":
+                                        // This accepts the XML Schema boolean forms "true",
+                                        // "false", "1" and "0"; any other text throws into the
+                                        // catch below.
+                                        dialToneDetectionCheckBox.Checked = rd.ReadElementContentAsBoolean();
+                                        break;
+                                    case "IDBeepInTelephone":
+                                        iDBeepInTelephoneCheckBox.Checked = rd.ReadElementContentAsBoolean();
+                                        break;
+                                    case "InfoAlarmActive":
+                                        infoAlarmActiveCheckBox.Checked = rd.ReadElementContentAsBoolean();
+                                        break;
+                                    case "NewProgrammingCode":
+                                        newProgrammingCodeTextBox.Text = rd.ReadElementString();
+                                        break;
+                                    case "PhoneAcknowledge":
+                                        phoneAcknowledgeComboBox.Text = rd.ReadElementString();
+                                        break;
+                                    case "TestAlarmTime":
+                                        testAlarmTimeComboBox.Text = rd.ReadElementString();
+                                        break;
+                                    case "AlarmButtonDelay":
+                                        alarmButtonDelayNumericUpDown.Value = rd.ReadElementContentAsDecimal();
+                                        break;
+                                    // "xml" is the local name of the XML declaration node.
+                                    case "xml":
+                                        break;
+                                    // The root element's start and end tags both arrive here and
+                                    // carry no value.
+                                    case "RemoteProgramming":
+                                        break;
+                                    // Text, whitespace and other unnamed nodes have an empty
+                                    // LocalName.
+                                    case "":
+                                        break;
+                                    default:
+                                        // An unknown element only raises a notice and reading
+                                        // continues, so one message appears for each unknown node.
+                                        MessageBox.Show(Resources.invalidField, Resources.application, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                        break;
+                                }
+                            }
+                        }
+                    }
+                }
+                catch (Exception exc)
+                {
+                    // Any parse, conversion or range failure ends the load; fields already read
+                    // stay filled in.
+                    MessageBox.Show(Resources.errorReadingFile + " " + exc.Message, Resources.application, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+        }
+        private void HelpToolStripButton_Click(object sender, EventArgs e)
+        {
+        }
+        /// <summary>
+        /// Property to manage telephone number
+        /// </summary>
+        public string TelephoneNumber
+        {
+            get { return telephoneNumberTextBox.Text; }
+            set { telephoneNumberTextBox.Text = value; }
+        }
+        /// <summary>
+        /// Property to manage unit identification
+        /// </summary>
+        public string MasterSlaveUnit
+        {
+            get
+            {
+                foreach (Control c in this.unitIdentificationGroupBox.Controls)
+                {
+                    if (c is RadioButton && ((RadioButton)c).Checked)
+                    {
+                        return ((RadioButton)c).Text;
+                    }
+                }
+                return "Error";
+            }
+            set
+            {
+                // Matching is by exact button text; a value that matches no button leaves the
+                // current selection unchanged.
+                foreach (Control c in this.unitIdentificationGroupBox.Controls)
+                {
+                    if (c is RadioButton && ((RadioButton)c).Text == value)
+                    {
+                        ((RadioButton)c).Checked = true;
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// Property to manage LEDSequence with a radio button
+        /// </summary>
+        public string LEDSequenceRadioButton
+        {
+            get
+            {
+                foreach (Control c in this.lEDSequenceGroupBox.Controls)
+                {
+                    if (c is RadioButton && ((RadioButton)c).Checked)
+                    {
+                        return ((RadioButton)c).Text;
+                    }
+                }
+                return "Error";
+            }
+            set
+            {
+                foreach (Control c in this.lEDSequenceGroupBox.Controls)
+                {
+                    if (c is RadioButton && ((RadioButton)c).Text == value)
+                    {
+                        ((RadioButton)c).Checked = true;
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// The new code may be left blank or be exactly four characters after trimming; anything
+        /// else keeps focus in the box.
+        /// </summary>
+        private void newProgrammingCodeTextBox_Validating(object sender, CancelEventArgs e)
+        {
+            if (this.newProgrammingCodeTextBox.Text.Trim().Length != 0 && newProgrammingCodeTextBox.Text.Trim().Length != 4)
+            {
+                e.Cancel = true;
+                this.newProgrammingCodeTextBox.Select(0, this.newProgrammingCodeTextBox.Text.Length);
+                this.UpdateErrorProvider.SetError(this.newProgrammingCodeTextBox, global::Calrario.FARApp.Properties.Resources.remoteProgCode);
+            }
+            else
+            {
+                // A blank new code clears its change mark so no new code is written to the unit.
+                if (this.newProgrammingCodeTextBox.Text.Trim().Length == 0)
+                {
+                    newProgramCodeCheckBox.Checked = false;
+                }
+                else this.UpdateErrorProvider.SetError(this.newProgrammingCodeTextBox, null);
+            }
+        }
+
+        private void UpdateForm_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void unitIdentificationGroupBox_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void telephoneNumberLabel_HelpRequested_1(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void programmingCodeLabel_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void masterSlaveUnitLabel_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void unitInformationGroupBox_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+
+        private void alarmReceiver1Label_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void alarmReceiver2Label_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void testAlarmReceiverLabel_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void batteryAlarmReveiverLabel_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void alarmCode1Label_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void alarmCode2Label_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void testAlarmCodeLabel_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void BatteryAlarmCodeLabel_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void sequenceReceiver3Label_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void sequenceReceiver4Label_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void sequenceReceiver5Label_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void sequenceReceiver6Label_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void alarmTypeLabel_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void lEDSequenceGroupBox_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void dialToneDetectionCheckBox_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void iDBeepInTelephoneCheckBox_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void infoAlarmActiveCheckBox_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void newProgrammingCodeLabel_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void phoneAcknowledgeLabel_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void testAlarmTimeLabel_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void alarmButtonDelayLabel_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void unitStatusGroupBox_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+
+        private void externalPowerLabel_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void firmwareLabel_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void readButton_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void readAllButton_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void writeButton_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void saveButton_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void loadButton_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void closeButton_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+        private void helpButton_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+
+        private void externalPowerTextBox_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+        private void telephoneNumberLabel_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+
+        }
+
+        private void telephoneNumberTextBox_TextChanged(object sender, EventArgs e)
+        {
+            // Only digits, '+', '*' and '#' are allowed; an empty box passes. The text is selected
+            // so the user can retype it at once.
+            if (Regex.IsMatch(this.telephoneNumberTextBox.Text.Trim(), @"[^0-9+*#]"))
+            {
+                 this.telephoneNumberTextBox.Select(0, this.telephoneNumberTextBox.Text.Length);
+                 this.UpdateErrorProvider.SetError(this.telephoneNumberTextBox, Resources.remotePhoneNo);
+            }
+            else
+            {
+                this.UpdateErrorProvider.SetError(this.telephoneNumberTextBox, null);
+            }
+        }
+
+        /// <summary>
+        /// Each change box mirrors its state into the programming data object, which records which
+        /// settings are to be written to the unit.
+        /// </summary>
+        private void alarmReceiver1CheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmReceiver1CheckBox = this.alarmReceiver1CheckBox.Checked;
+            if (alarmReceiver1CheckBox.Checked == false)
+            {
+                // Clearing the text raises TextChanged, which leaves the box unchecked because the
+                // length is then zero.
+                this.alarmReceiver1TextBox.Text = null;
+            }
+        }
+        private void alarmReceiver2CheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmReceiver2CheckBox = this.alarmReceiver2CheckBox.Checked;
+            if (alarmReceiver2CheckBox.Checked == false)
+            {
+                this.alarmReceiver2TextBox.Text = null;
+            }
+        }
+        private void testAlarmReceiverCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.TestAlarmReceiverCheckBox = this.testAlarmReceiverCheckBox.Checked;
+            if (testAlarmReceiverCheckBox.Checked == false)
+            {
+                this.testAlarmReceiverTextBox.Text = null;
+            }
+        }
+        private void batteryAlarmReceiverCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.BatteryAlarmReceiverCheckBox = this.batteryAlarmReceiverCheckBox.Checked;
+            if (batteryAlarmReceiverCheckBox.Checked == false)
+            {
+                this.batteryAlarmReceiverTextBox.Text = null;
+            }
+        }
+        private void alarmCode1CheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmCode1CheckBox = this.alarmCode1CheckBox.Checked;
+            if (alarmCode1CheckBox.Checked == false)
+            {
+                this.alarmCode1TextBox.Text = null;
+            }
+        }
+        private void alarmCode2CheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmCode2CheckBox = this.alarmCode2CheckBox.Checked;
+            if (alarmCode2CheckBox.Checked == false)
+            {
+                this.alarmCode2TextBox.Text = null;
+            }
+        }
+        private void testAlarmCodeCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.TestAlarmCodeCheckBox = this.testAlarmCodeCheckBox.Checked;
+            if (testAlarmCodeCheckBox.Checked == false)
+            {
+                this.testAlarmCodeTextBox.Text = null;
+            }
+        }
+        private void batteryAlarmCodeCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.BatteryAlarmCodeCheckBox = this.batteryAlarmCodeCheckBox.Checked;
+            if (batteryAlarmCodeCheckBox.Checked == false)
+            {
+                this.batteryAlarmCodeTextBox.Text = null;
+            }
+        }
+        private void sequenceReceiver3CheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver3CheckBox = this.sequenceReceiver3CheckBox.Checked;
+            if (sequenceReceiver3CheckBox.Checked == false)
+            {
+                this.sequenceReceiver3TextBox.Text = null;
+            }
+        }
+        private void sequenceReceiver4CheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver4CheckBox = this.sequenceReceiver4CheckBox.Checked;
+            if (sequenceReceiver4CheckBox.Checked == false)
+            {
+                this.sequenceReceiver4TextBox.Text = null;
+            }
+        }
+        private void sequenceReceiver5CheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver5CheckBox = this.sequenceReceiver5CheckBox.Checked;
+            if (sequenceReceiver5CheckBox.Checked == false)
+            {
+                this.sequenceReceiver5TextBox.Text = null;
+            }
+        }
+        private void sequenceReceiver6CheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver6CheckBox = this.sequenceReceiver6CheckBox.Checked;
+            if (sequenceReceiver6CheckBox.Checked == false)
+            {
+                this.sequenceReceiver6TextBox.Text = null;
+            }
+        }
+        private void alarmTypeCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmTypeCheckBox = this.alarmTypeCheckBox.Checked;
+            if (alarmTypeCheckBox.Checked == false)
+            {
+                // Unchecking resets the alarm type to 10.
+                this.alarmTypeNumericUpDown.Value = 10;
+            }
+        }
+        /// <summary>
+        /// Call parameters are checked whenever the phone number loses focus, before any other
+        /// validation.
+        /// </summary>
+        private void telephoneNumberTextBox_Validating(object sender, CancelEventArgs e)
+        {
+            checkCallParameters();
+        }
+
+        private void programmingCodeTextBox_TextChanged(object sender, EventArgs e)
+        {
+            // Only digits are flagged while typing; the four-character rule is enforced when the
+            // box is validated.
+            if (Regex.IsMatch(this.programmingCodeTextBox.Text.Trim(), @"[^0-9]"))
+            {
+                this.programmingCodeTextBox.Select(0, this.programmingCodeTextBox.Text.Length);
+                this.UpdateErrorProvider.SetError(this.programmingCodeTextBox, Resources.remoteProgCode);
+            }
+            else
+            {
+                this.UpdateErrorProvider.SetError(this.programmingCodeTextBox, null);
+            }
+        }
+
+        private void programmingCodeTextBox_Validating(object sender, CancelEventArgs e)
+        {
+            // Call parameters are checked first, even when the code then fails its own length
+            // check.
+            checkCallParameters();
+
+            // The programming code is required and must be exactly four characters after trimming;
+            // either failure keeps focus in the box.
+            if (this.programmingCodeTextBox.Text.Trim().Length == 0)
+            {
+                e.Cancel = true;
+                this.programmingCodeTextBox.Select(0, this.programmingCodeTextBox.Text.Length);
+                this.UpdateErrorProvider.SetError(this.programmingCodeTextBox, Resources.remoteProgCode);
+            }
+            else
+                if (this.programmingCodeTextBox.Text.Trim().Length != 4)
+                {
+                    e.Cancel = true;
+                    this.programmingCodeTextBox.Select(0, this.programmingCodeTextBox.Text.Length);
+                    this.UpdateErrorProvider.SetError(this.programmingCodeTextBox, Resources.remoteProgCode);
+                }
+                else
+                {
+                    this.UpdateErrorProvider.SetError(this.programmingCodeTextBox, null);
+                }
+        }
+
+        private void AlarmReceiver1TextBox_TextChanged(object sender, EventArgs e)
+        {
+            if (Regex.IsMatch(this.alarmReceiver1TextBox.Text.Trim(), @"[^0-9+*#]"))
+            {
+                this.alarmReceiver1TextBox.Select(0, this.alarmReceiver1TextBox.Text.Length);
+                this.UpdateErrorProvider.SetError(this.alarmReceiver1TextBox, Resources.remotePhoneNo);
+            }
+            else
+            {
+                this.UpdateErrorProvider.SetError(this.alarmReceiver1TextBox, null);
+            }
+            // The untrimmed length decides the change mark, so text of only spaces passes the
+            // character check and still marks the receiver for writing.
+            if (this.alarmReceiver1TextBox.TextLength != 0)
+                this.alarmReceiver1CheckBox.Checked = true;
+            else this.alarmReceiver1CheckBox.Checked = false;
+        }
+
+        private void AlarmReceiver2TextBox_TextChanged(object sender, EventArgs e)
+        {
+            if (Regex.IsMatch(this.alarmReceiver2TextBox.Text.Trim(), @"[^0-9+*#]"))
+            {
+                this.alarmReceiver2TextBox.Select(0, this.alarmReceiver2TextBox.Text.Length);
+                this.UpdateErrorProvider.SetError(this.alarmReceiver2TextBox, Resources.remotePhoneNo);
+            }
+            else
+            {
+                this.UpdateErrorProvider.SetError(this.alarmReceiver2TextBox, null);
+            }
+            if (this.alarmReceiver2TextBox.TextLength != 0)
+                this.alarmReceiver2CheckBox.Checked = true;
+            else this.alarmReceiver2CheckBox.Checked = false;
+        }
+
+        private void TestAlarmReceiverTextBox_TextChanged(object sender, EventArgs e)
+        {
+            if (Regex.IsMatch(this.testAlarmReceiverTextBox.Text.Trim(), @"[^0-9+*#]"))
+            {
+                this.testAlarmReceiverTextBox.Select(0, this.testAlarmReceiverTextBox.Text.Length);
+                this.UpdateErrorProvider.SetError(this.testAlarmReceiverTextBox, Resources.remotePhoneNo);
+            }
+            else
+            {
+                this.UpdateErrorProvider.SetError(this.testAlarmReceiverTextBox, null);
+            }
+            if (this.testAlarmReceiverTextBox.TextLength != 0)
+                this.testAlarmReceiverCheckBox.Checked = true;
+            else this.testAlarmReceiverCheckBox.Checked = false;
+        }
+
+        private void batteryAlarmReveiverTextBox_TextChanged(object sender, EventArgs e)
+        {
+            if (Regex.IsMatch(this.batteryAlarmReceiverTextBox.Text.Trim(), @"[^0-9+*#]"))
+            {
+                this.batteryAlarmReceiverTextBox.Select(0, this.batteryAlarmReceiverTextBox.Text.Length);
+                this.UpdateErrorProvider.SetError(this.batteryAlarmReceiverTextBox, Resources.remotePhoneNo);
+            }
+            else
+            {
+                this.UpdateErrorProvider.SetError(this.batteryAlarmReceiverTextBox, null);
+            }
+            if (this.batteryAlarmReceiverTextBox.TextLength != 0)
+                this.batteryAlarmReceiverCheckBox.Checked = true;
+            else this.batteryAlarmReceiverCheckBox.Checked = false;
+        }
+
+        private void AlarmCode1TextBox_TextChanged(object sender, EventArgs e)
+        {
+            // Alarm codes allow digits only, unlike the receiver numbers, which also allow '+',
+            // '*' and '#'.
+            if (Regex.IsMatch(this.alarmCode1TextBox.Text.Trim(), @"[^0-9]"))
+            {
+                this.alarmCode1TextBox.Select(0, this.alarmCode1TextBox.Text.Length);
+                this.UpdateErrorProvider.SetError(this.alarmCode1TextBox, Resources.crAllowedNumbers);
+            }
+            else
+            {
+                this.UpdateErrorProvider.SetError(this.alarmCode1TextBox, null);
+            }
+        // A non-empty code marks the field for writing and an empty one unmarks it, which in turn
+        // updates the programming data object.
+        if (this.alarmCode1TextBox.TextLength != 0)
+            this.alarmCode1CheckBox.Checked = true;
+        else this.alarmCode1CheckBox.Checked = false;
+        }
+
+        private void AlarmCode2TextBox_TextChanged(object sender, EventArgs e)
+        {
+            if (Regex.IsMatch(this.alarmCode2TextBox.Text.Trim(), @"[^0-9]"))
+            {
+                this.alarmCode2TextBox.Select(0, this.alarmCode2TextBox.Text.Length);
+                this.UpdateErrorProvider.SetError(this.alarmCode2TextBox, Resources.crAllowedNumbers);
+            }
+            else
+            {
+                this.UpdateErrorProvider.SetError(this.alarmCode2TextBox, null);
+            }
+        if (this.alarmCode2TextBox.TextLength != 0)
+            this.alarmCode2CheckBox.Checked = true;
+        else this.alarmCode2CheckBox.Checked = false;
+        }
+
+        private void TestAlarmCodeTextBox_TextChanged(object sender, EventArgs e)
+        {
+            if (Regex.IsMatch(this.testAlarmCodeTextBox.Text.Trim(), @"[^0-9]"))
+            {
+                this.testAlarmCodeTextBox.Select(0, this.testAlarmCodeTextBox.Text.Length);
+                this.UpdateErrorProvider.SetError(this.testAlarmCodeTextBox, Resources.crAllowedNumbers);
+            }
+            else
+            {
+                this.UpdateErrorProvider.SetError(this.testAlarmCodeTextBox, null);
+            }
+            if (this.testAlarmCodeTextBox.TextLength != 0)
+                this.testAlarmCodeCheckBox.Checked = true;
+            else this.testAlarmCodeCheckBox.Checked = false;
+        }
+
+        private void batteryAlarmCodeTextBox_TextChanged(object sender, EventArgs e)
+        {
+            if (Regex.IsMatch(this.batteryAlarmCodeTextBox.Text.Trim(), @"[^0-9]"))
+            {
+                this.batteryAlarmCodeTextBox.Select(0, this.batteryAlarmCodeTextBox.Text.Length);
+                this.UpdateErrorProvider.SetError(this.batteryAlarmCodeTextBox, Resources.crAllowedNumbers);
+            }
+            else
+            {
+                this.UpdateErrorProvider.SetError(this.batteryAlarmCodeTextBox, null);
+            }
+            if (this.batteryAlarmCodeTextBox.TextLength != 0)
+                this.batteryAlarmCodeCheckBox.Checked = true;
+            else this.batteryAlarmCodeCheckBox.Checked = false;
+        }
+
+        private void SequenceReceiver3TextBox_TextChanged(object sender, EventArgs e)
+        {
+            if (Regex.IsMatch(this.sequenceReceiver3TextBox.Text.Trim(), @"[^0-9+*#]"))
+            {
+                this.sequenceReceiver3TextBox.Select(0, this.sequenceReceiver3TextBox.Text.Length);
+                this.UpdateErrorProvider.SetError(this.sequenceReceiver3TextBox, Resources.remotePhoneNo);
+            }
+            else
+            {
+                this.UpdateErrorProvider.SetError(this.sequenceReceiver3TextBox, null);
+            }
+            if (this.sequenceReceiver3TextBox.TextLength != 0)
+                this.sequenceReceiver3CheckBox.Checked = true;
+            else this.sequenceReceiver3CheckBox.Checked = false;
+        }
+
+        private void SequenceReceiver4TextBox_TextChanged(object sender, EventArgs e)
+        {
+            if (Regex.IsMatch(this.sequenceReceiver4TextBox.Text.Trim(), @"[^0-9+*#]"))
+            {
+                this.sequenceReceiver4TextBox.Select(0, this.sequenceReceiver4TextBox.Text.Length);
+                this.UpdateErrorProvider.SetError(this.sequenceReceiver4TextBox, Resources.remotePhoneNo);
+            }
+            else
+            {
+                this.UpdateErrorProvider.SetError(this.sequenceReceiver4TextBox, null);
+            }
+            if (this.sequenceReceiver4TextBox.TextLength != 0)
+                this.sequenceReceiver4CheckBox.Checked = true;
+            else this.sequenceReceiver4CheckBox.Checked = false;
+        }
+
+        private void SequenceReceiver5TextBox_TextChanged(object sender, EventArgs e)
+        {
+            if (Regex.IsMatch(this.sequenceReceiver5TextBox.Text.Trim(), @"[^0-9+*#]"))
+            {
+                this.sequenceReceiver5TextBox.Select(0, this.sequenceReceiver5TextBox.Text.Length);
+                this.UpdateErrorProvider.SetError(this.sequenceReceiver5TextBox, Resources.remotePhoneNo);
+            }
+            else
+            {
+                this.UpdateErrorProvider.SetError(this.sequenceReceiver5TextBox, null);
+            }
+            if (this.sequenceReceiver5TextBox.TextLength != 0)
+                this.sequenceReceiver5CheckBox.Checked = true;
+            else this.sequenceReceiver5CheckBox.Checked = false;
+        }
+
+        private void SequenceReceiver6TextBox_TextChanged(object sender, EventArgs e)
+        {
+            if (Regex.IsMatch(this.sequenceReceiver6TextBox.Text.Trim(), @"[^0-9+*#]"))
+            {
+                this.sequenceReceiver6TextBox.Select(0, this.sequenceReceiver6TextBox.Text.Length);
+                this.UpdateErrorProvider.SetError(this.sequenceReceiver6TextBox, Resources.remotePhoneNo);
+            }
+            else
+            {
+                this.UpdateErrorProvider.SetError(this.sequenceReceiver6TextBox, null);
+            }
+            if (this.sequenceReceiver6TextBox.TextLength != 0)
+                this.sequenceReceiver6CheckBox.Checked = true;
+            else this.sequenceReceiver6CheckBox.Checked = false;
+        }
+
+        private void AlarmTypeNumericUpDown_ValueChanged(object sender, EventArgs e)
+        {
+            // A value of zero means no alarm type is to be written; any other value marks it.
+            if (alarmTypeNumericUpDown.Value != 0)
+                this.alarmTypeCheckBox.Checked = true;
+            else this.alarmTypeCheckBox.Checked = false;
+        }
+
+        /// <summary>
+        /// CheckedChanged fires on both the button being checked and the one being unchecked, so
+        /// any change of selection marks the LED sequence.
+        /// </summary>
+        private void twoColoredRadioButton_CheckedChanged(object sender, EventArgs e)
+        {
+            this.ledSequenceCheckBox.Checked = true;
+        }
+
+        private void monoColoredRadioButton_CheckedChanged(object sender, EventArgs e)
+        {
+            this.ledSequenceCheckBox.Checked = true;
+        }
+
+        /// <summary>
+        /// The separate "U" box is the change mark; it is set on any toggle and never cleared here.
+        /// </summary>
+        private void dialToneDetectionCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            this.dialToneDetectionUCheckBox.Checked = true;
+        }
+
+        private void iDBeepInTelephoneCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            this.iDBeepInTelephoneUCheckBox.Checked = true;
+        }
+
+        private void infoAlarmActiveCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            this.infoAlarmActiveUCheckBox.Checked = true;
+        }
+
+        private void newProgrammingCodeTextBox_TextChanged(object sender, EventArgs e)
+        {
+            // Only digits are flagged while typing; the length rule is applied when the box is
+            // validated.
+            if (Regex.IsMatch(this.newProgrammingCodeTextBox.Text.Trim(), @"[^0-9]"))
+            {
+                this.newProgrammingCodeTextBox.Select(0, this.newProgrammingCodeTextBox.Text.Length);
+                this.UpdateErrorProvider.SetError(this.newProgrammingCodeTextBox, Resources.remoteProgCode);
+            }
+            else
+            {
+                this.UpdateErrorProvider.SetError(this.newProgrammingCodeTextBox, null);
+                // Any text made only of digits, including an empty box, marks the new code for
+                // writing; the Validating handler unmarks it again when blank.
+                newProgramCodeCheckBox.Checked = true;
+            }
+        }
+
+        /// <summary>
+        /// SelectionChangeCommitted fires only for a user choice, so setting Text while loading a
+        /// file does not mark this setting.
+        /// </summary>
+        private void phoneAcknowledgeComboBox_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            this.phoneAcknowledgeCheckBox.Checked = true;
+        }
+
+        private void testAlarmTimeComboBox_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            this.testAlarmTimeCheckBox.Checked = true;
+        }
+
+        /// <summary>
+        /// ValueChanged fires for programmatic changes as well, so loading a file also marks this
+        /// setting for writing.
+        /// </summary>
+        private void alarmButtonDelayNumericUpDown_ValueChanged(object sender, EventArgs e)
+        {
+            this.alarmButtonDelayCheckBox.Checked = true;
+        }
+
+    }
+}

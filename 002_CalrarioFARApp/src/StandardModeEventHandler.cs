@@ -1,0 +1,9 @@
+using System;
+
+namespace Calrario.FARApp
+{
+	/// <summary>
+	/// StandardModeEventHandler delegate
+	/// </summary>
+	public delegate void StandardModeEventHandler(object sender, System.EventArgs e);
+}
