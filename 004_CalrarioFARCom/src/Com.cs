@@ -361,6 +361,16 @@ namespace Calrario.FARCom
             }
         }
 
+        /// <summary> The log types that ToLog writes. </summary>
+        public enum LogLevel
+        {
+            TAPIEX = 0,
+            WARNING = 1,
+            COM_ERROR = 2,
+            ERROR = 3,
+            DEBUG = 4
+        }
+
         ///<summary> Log to file. </summary>
         public static void ToLog( int pLogType, string pFunction, string pError)
         {

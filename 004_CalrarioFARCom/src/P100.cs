@@ -247,7 +247,7 @@ namespace Calrario.FARCom
                         _valid = false;
                         // An invalid character is logged and skipped, so it adds nothing to the
                         // sum.
-                        Com.ToLog(Log.ERROR, "Com.P100Packet.encodePacket", "Not a valid Token!");
+                        Com.ToLog((int)Com.LogLevel.ERROR, "Com.P100Packet.encodePacket", "Not a valid Token!");
                     }
                 }
 
