@@ -45,6 +45,33 @@ namespace Calrario.FARTapiex
 		public ArrayList lDeviceList = new ArrayList();
 		private IncomingCallConnectedEventHandler IncomingCallConnectedHandler;
 
+		#region Constructor
+		public Tapiex()
+		{
+			com = new Com(this);
+			mTAPIEx = new TAPIExCtl();
+
+			for (int i = 0; i < mTAPIEx.NumDevices; i++)
+			{
+				CLineDevice lDevice = new CLineDevice();
+				lDevice.m_ID = i;
+				lDevice.m_Name = mTAPIEx.GetLineFromDeviceID(i).LineName;
+				lDeviceList.Add(lDevice);
+			}
+
+			mTAPIEx.OnConnected += new _DTAPIExEvents_OnConnectedEventHandler(mTAPIEx_OnConnected);
+			mTAPIEx.OnDebug += new _DTAPIExEvents_OnDebugEventHandler(mTapiex_OnDebug);
+			mTAPIEx.OnIdle += new _DTAPIExEvents_OnIdleEventHandler(mTAPIEx_OnIdle);
+			mTAPIEx.OnOffering += new _DTAPIExEvents_OnOfferingEventHandler(mTAPIEx_OnOffering);
+			mTAPIEx.OnDisconnected += new _DTAPIExEvents_OnDisconnectedEventHandler(mTAPIEx_OnDisconnected);
+			mTAPIEx.OnRing += new _DTAPIExEvents_OnRingEventHandler(mTAPIEx_OnRing);
+			mTAPIEx.OnBusy += new _DTAPIExEvents_OnBusyEventHandler(mTAPIEx_OnBusy);
+			mTAPIEx.OnEndCall += new _DTAPIExEvents_OnEndCallEventHandler(mTAPIEx_OnEndCall);
+			mTAPIEx.OnGenerateComplete += new _DTAPIExEvents_OnGenerateCompleteEventHandler(mTAPIEx_OnGenerateComplete);
+			mTAPIEx.OnGatherDigitsTerminated += new _DTAPIExEvents_OnGatherDigitsTerminatedEventHandler(mTAPIEx_OnGatherDigitsTerminated);
+		}
+		#endregion
+
 		#region Incoming event IncomingCallConnected handling
 		public event IncomingCallConnectedEventHandler IncomingCallConnected
 		{
@@ -246,8 +273,8 @@ namespace Calrario.FARTapiex
 		private void mTAPIEx_OnConnected(TAPICall m_Call, LINECONNECTEDMODE ConnectedMode)
 		{
 			// Raised through the field directly, so this throws NullReferenceException when no
-			// OnConnected subscriber is attached; the same holds for the idle, disconnect, ring,
-			// busy and end-call handlers below.
+			// OnConnected subscriber is attached; the same holds for the ring, busy and end-call
+			// handlers below.
 			OnConnectedHandler(this , System.EventArgs.Empty);
 
 			// DTMF timing set as Int16 milliseconds: 100 ms tones, 5 s for the first digit and 350
@@ -340,7 +367,7 @@ namespace Calrario.FARTapiex
 		{
 			// Clearing m_currCall here means any later Drop, DTMF or HangUp call before the next
 			// offering throws NullReferenceException.
-			OnIdleHandler(this , System.EventArgs.Empty);
+			OnOnIdle(System.EventArgs.Empty);
 			Com.ToLog(4, "mTapiex_OnIdle", "Call is Idle");
 			m_currCall = null;
 
@@ -356,7 +383,7 @@ namespace Calrario.FARTapiex
 
 		private void mTAPIEx_OnDisconnected(TAPICall m_Call, TAPIEXLib.LINEDISCONNECTMODE DisconnetedMode)
 		{
-			OnDisconnectedHandler(this , System.EventArgs.Empty);
+			OnOnDisconnected(System.EventArgs.Empty);
 			
 			Com.ToLog(0, "mTAPIEX_OnDisconnected", String.Format("Remote phone disconnected: " + System.Convert.ToString(DisconnetedMode)));
 

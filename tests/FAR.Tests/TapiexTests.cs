@@ -1,0 +1,86 @@
+using System.Collections.Generic;
+using Calrario.FARCom;
+using Calrario.FARTapiex;
+using Xunit;
+
+namespace Calrario.FAR.Tests
+{
+    /// <summary>
+    /// Incoming alarm calls through Tapiex, Com and CPC as the program joins them, on the
+    /// stand-in line with scripted phones.
+    /// </summary>
+    public class TapiexTests
+    {
+        private const string Echo = "C0250D";
+        private const string Ack = "C01B5D";
+
+        private readonly StandInLine _line = new StandInLine();
+        private readonly Tapiex _tapiex;
+        private readonly List<InsertAlarmEventArgs> _alarms = new List<InsertAlarmEventArgs>();
+
+        public TapiexTests()
+        {
+            _tapiex = new Tapiex();
+            _tapiex.com.InsertAlarm += delegate(object sender, InsertAlarmEventArgs e) { _alarms.Add(e); };
+            // FAR follows the call states on these.
+            _tapiex.OnConnected += delegate { };
+            _tapiex.OnRing += delegate { };
+            _tapiex.OnBusy += delegate { };
+            _tapiex.OnEndCall += delegate { };
+            _tapiex.CbLines_SelectedIndexChanged(((Tapiex.CLineDevice)_tapiex.lDeviceList[0]).m_Name);
+        }
+
+        private void WaitForAlarms(int pCount, int pSeconds)
+        {
+            Assert.True(StandInLine.PumpUntil(() => _alarms.Count >= pCount, pSeconds), _line.Log);
+            StandInLine.PumpUntil(() => _line.Log.Contains("drop"), 5);
+        }
+
+        [Fact]
+        public void NonSpeechAlarms_TwoCallsInARow_AreBothRecordedOK()
+        {
+            _line.Ring(Echo, "C042612340D", "C042612340D", Ack, Ack);
+            _line.Ring(Echo, "C041712340D", "C041712340D", Ack, Ack);
+
+            WaitForAlarms(2, 60);
+
+            Assert.Equal(26, _alarms[0].AlarmType);
+            Assert.Equal("1234", _alarms[0].AlarmCode);
+            Assert.Equal("OK", _alarms[0].Status);
+            Assert.Equal(17, _alarms[1].AlarmType);
+            Assert.Equal("OK", _alarms[1].Status);
+            string lLog = _line.Log;
+            Assert.Contains("send C0250D", lLog);
+            Assert.Contains("send C035D", lLog);
+            Assert.Contains("send C0520D", lLog);
+            Assert.Contains("send C0601BD", lLog);
+        }
+
+        [Fact]
+        public void APhoneThatStopsAcknowledging_GivesFailed()
+        {
+            _line.Ring(Echo, "C042612340D", "C042612340D");
+
+            WaitForAlarms(1, 60);
+
+            Assert.Equal("Failed", _alarms[0].Status);
+            Assert.Contains("drop", _line.Log);
+        }
+
+        [Fact]
+        public void AnUnattendedSpeechAlarm_IsForwardedToTheNumberGiven()
+        {
+            _tapiex.com.CPCcom.AskForwardingNumber += delegate(object sender, AskForwardingNumberEventArgs e)
+            {
+                _tapiex.com.ForwardingNumber = e.Code == "1234" ? "112" : "";
+            };
+            _line.Ring(Echo, "C041012343D", "C041012343D", Ack, Ack);
+
+            WaitForAlarms(1, 60);
+
+            Assert.Equal(10, _alarms[0].AlarmType);
+            Assert.Equal("Forwarded", _alarms[0].Status);
+            Assert.Contains("send C071B26D", _line.Log);
+        }
+    }
+}
