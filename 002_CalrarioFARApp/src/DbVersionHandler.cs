@@ -173,7 +173,7 @@ namespace Calrario.FARApp
 
             try
             {
-                objCon = new SqlConnection("Data Source=.\\SQLEXPRESS;AttachDbFilename=|DataDirectory|FAR.mdf;Integrated Security=True;User Instance=True;");
+                objCon = new SqlConnection(Calrario.FARBiz.Properties.Settings.Default.FARConnectionString);
                 objCon.Open();
                 objCmd.Connection = objCon;
 
@@ -301,7 +301,7 @@ namespace Calrario.FARApp
 
             try
             {
-                SqlCon = new SqlConnection("Data Source=.\\SQLEXPRESS;AttachDbFilename=|DataDirectory|FAR.mdf;Integrated Security=True;User Instance=True;");
+                SqlCon = new SqlConnection(Calrario.FARBiz.Properties.Settings.Default.FARConnectionString);
                 SqlCon.Open();
                 objCmd.Connection = SqlCon;
 

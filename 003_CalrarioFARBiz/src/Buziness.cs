@@ -7,6 +7,16 @@ namespace Calrario.FARBiz
 {
     public class Buziness
     {
+        /// <summary>
+        /// Handling states of journal, test and battery register rows; they are the values of
+        /// BatteryAlarmRegisters.EnumBar_processed and share its colours.
+        /// </summary>
+        public const short repAttended = 1;
+        public const short repNonattended = 2;
+        public const short repRepeated = 3;
+        /// <summary> Action of a journal row that is not forwarded (aj_action). </summary>
+        public const short repNonforwardable = 4;
+
         public Form parent;
         public Tapiex Tapiex;
         public FARDataSet fARDataSet;
