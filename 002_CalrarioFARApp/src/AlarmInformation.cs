@@ -3,10 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Calrario.VS.Collections;
-using Calrario.Utility;
-using Calrario.FAR.BusinessLayer;
-
 namespace Calrario.FARApp
 {
 	/// <summary>

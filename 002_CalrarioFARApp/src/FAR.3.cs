@@ -17,16 +17,6 @@ namespace Calrario.FARApp
     /// </summary>
     public partial class FAR : System.Windows.Forms.Form
     {
-#pragma warning disable 414
-        /// <summary>
-        /// This extern overload takes a ref FLASHWINFO, which keeps it apart from the public IntPtr
-        /// overload of the same name.
-        /// </summary>
-        [DllImport("user32.dll")]
-        static extern int FlashWindowEx(ref FLASHWINFO pwfi);
-
-#pragma warning restore 414
-              
         /// <summary>
         /// Set selected remote units to Active one
         /// </summary>

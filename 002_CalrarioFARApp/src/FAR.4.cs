@@ -31,15 +31,6 @@ namespace Calrario.FARApp
             (string lpName, StringBuilder sb, int size);
 
         /// <summary>
-        /// Only builds the designer-generated controls; data loading and start-up work happen in
-        /// the Load handler wired at the end of InitializeComponent.
-        /// </summary>
-        public FAR()
-        {
-            InitializeComponent();
-        }
-
-        /// <summary>
         /// The missing-test-alarm and active-battery-alarm grids filter the same CustomerRegisters
         /// table, so they change as its rows change.
         /// </summary>

@@ -589,7 +589,7 @@ namespace Calrario.FARApp
             // 
             // logoPictureBox
             // 
-            this.logoPictureBox.Image = global::Calrario.FARApp.Properties.Resources.priveno_logo_color;
+            this.logoPictureBox.Image = global::Calrario.FARApp.Properties.Resources.falt_logo_color;
             resources.ApplyResources(this.logoPictureBox, "logoPictureBox");
             this.logoPictureBox.Name = "logoPictureBox";
             this.logoPictureBox.TabStop = false;

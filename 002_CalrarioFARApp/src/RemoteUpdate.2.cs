@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Calrario.FARTapiex;
 using  Calrario.FARCom;
-using FARBiz;
+using Calrario.FARBiz;
 
 namespace Calrario.FARApp
 {

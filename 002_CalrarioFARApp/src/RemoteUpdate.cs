@@ -7,7 +7,7 @@ using System.IO;
 using System.Xml;
 using Calrario.FARApp.Properties;
 using Calrario.FARBiz;
-using Calrario.Tapiex;
+using Calrario.FARTapiex;
 
 namespace Calrario.FARApp
 {
@@ -16,6 +16,120 @@ namespace Calrario.FARApp
     /// </summary>
     public partial class RemoteUpdate : Form
     {
+        private Form parent;
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        /// <param name="pParent">The main form, whose line makes the calls.</param>
+        public RemoteUpdate(FAR pParent)
+        {
+            parent = pParent;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Calls the unit and reads the marked settings from it.
+        /// </summary>
+        private void readToolStripButton_Click(object sender, EventArgs e)
+        {
+            remoteProgramCall('R');
+        }
+
+        /// <summary>
+        /// Calls the unit and writes the marked settings to it.
+        /// </summary>
+        private void writeToolStripButton_Click(object sender, EventArgs e)
+        {
+            remoteProgramCall('W');
+        }
+
+        private void remoteProgramCall(char pReadWrite)
+        {
+            ((FAR)parent).buziness.Tapiex.RemoteProgramCall(this, new RemoteProgramEventArgs(
+                TelephoneNumber, programmingCodeTextBox.Text, MasterSlaveUnit, pReadWrite));
+        }
+
+        /// <summary>
+        /// An ordinary call to the unit, and a second click hangs it up.
+        /// </summary>
+        private void CallToolStripButton_Click(object sender, EventArgs e)
+        {
+            if (CallToolStripButton.Checked)
+            {
+                ((FAR)parent).buziness.Tapiex.HangUp();
+                CallToolStripButton.Checked = false;
+                CallToolStripButton.ToolTipText = Resources.remoteMakeCall + " " + TelephoneNumber;
+            }
+            else
+            {
+                ((FAR)parent).buziness.Tapiex.MakeCall(TelephoneNumber);
+                CallToolStripButton.Checked = true;
+                CallToolStripButton.ToolTipText = Resources.remoteDiscCall;
+            }
+        }
+
+        /// <summary>
+        /// Marks every setting, so that the next read or write takes them all.
+        /// </summary>
+        private void markToolStripButton_Click(object sender, EventArgs e)
+        {
+            foreach (CheckBox c in new CheckBox[] { alarmReceiver1CheckBox, alarmReceiver2CheckBox,
+                testAlarmReceiverCheckBox, batteryAlarmReceiverCheckBox, alarmCode1CheckBox,
+                alarmCode2CheckBox, testAlarmCodeCheckBox, batteryAlarmCodeCheckBox,
+                sequenceReceiver3CheckBox, sequenceReceiver4CheckBox, sequenceReceiver5CheckBox,
+                sequenceReceiver6CheckBox, alarmTypeCheckBox, ledSequenceCheckBox,
+                dialToneDetectionUCheckBox, iDBeepInTelephoneUCheckBox, infoAlarmActiveUCheckBox,
+                newProgramCodeCheckBox, phoneAcknowledgeCheckBox, testAlarmTimeCheckBox,
+                alarmButtonDelayCheckBox })
+            {
+                if (c.Enabled)
+                    c.Checked = true;
+            }
+        }
+
+        /// <summary>
+        /// Saves the settings in the file format that loadToolStripButton_Click reads.
+        /// </summary>
+        private void saveToolStripButton_Click(object sender, EventArgs e)
+        {
+            if (updateSaveFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                using (XmlTextWriter wr = new XmlTextWriter(updateSaveFileDialog.FileName, System.Text.Encoding.UTF8))
+                {
+                    wr.Formatting = Formatting.Indented;
+                    wr.WriteStartDocument();
+                    wr.WriteStartElement("RemoteProgramming");
+                    wr.WriteElementString("TelephoneNumber", telephoneNumberTextBox.Text);
+                    wr.WriteElementString("ProgrammingCode", programmingCodeTextBox.Text);
+                    wr.WriteElementString("MasterSlaveUnit", MasterSlaveUnit);
+                    wr.WriteElementString("AlarmReceiver1", alarmReceiver1TextBox.Text);
+                    wr.WriteElementString("AlarmReceiver2", alarmReceiver2TextBox.Text);
+                    wr.WriteElementString("TestAlarmReceiver", testAlarmReceiverTextBox.Text);
+                    wr.WriteElementString("BatteryAlarmReceiver", batteryAlarmReceiverTextBox.Text);
+                    wr.WriteElementString("AlarmCode1", alarmCode1TextBox.Text);
+                    wr.WriteElementString("AlarmCode2", alarmCode2TextBox.Text);
+                    wr.WriteElementString("TestAlarmCode", testAlarmCodeTextBox.Text);
+                    wr.WriteElementString("BatteryAlarmCode", batteryAlarmCodeTextBox.Text);
+                    wr.WriteElementString("SequenceReceiver3", sequenceReceiver3TextBox.Text);
+                    wr.WriteElementString("SequenceReceiver4", sequenceReceiver4TextBox.Text);
+                    wr.WriteElementString("SequenceReceiver5", sequenceReceiver5TextBox.Text);
+                    wr.WriteElementString("SequenceReceiver6", sequenceReceiver6TextBox.Text);
+                    wr.WriteElementString("AlarmType", XmlConvert.ToString(alarmTypeNumericUpDown.Value));
+                    wr.WriteElementString("LEDSequence", LEDSequenceRadioButton);
+                    wr.WriteElementString("DialToneDetection", XmlConvert.ToString(dialToneDetectionCheckBox.Checked));
+                    wr.WriteElementString("IDBeepInTelephone", XmlConvert.ToString(iDBeepInTelephoneCheckBox.Checked));
+                    wr.WriteElementString("InfoAlarmActive", XmlConvert.ToString(infoAlarmActiveCheckBox.Checked));
+                    wr.WriteElementString("NewProgrammingCode", newProgrammingCodeTextBox.Text);
+                    wr.WriteElementString("PhoneAcknowledge", phoneAcknowledgeComboBox.Text);
+                    wr.WriteElementString("TestAlarmTime", testAlarmTimeComboBox.Text);
+                    wr.WriteElementString("AlarmButtonDelay", XmlConvert.ToString(alarmButtonDelayNumericUpDown.Value));
+                    wr.WriteEndElement();
+                    wr.WriteEndDocument();
+                }
+            }
+        }
+
         private void loadToolStripButton_Click(object sender, EventArgs e)
         {
             Stream myStream = null;
@@ -152,6 +266,10 @@ namespace Calrario.FARApp
         }
         private void HelpToolStripButton_Click(object sender, EventArgs e)
         {
+        }
+        private void UpdateForm_HelpButtonClicked(object sender, CancelEventArgs e)
+        {
+            HelpToolStripButton_Click(sender, e);
         }
         /// <summary>
         /// Property to manage telephone number

@@ -1,0 +1,5 @@
+using System.Reflection;
+
+[assembly: AssemblyTitle("FAR")]
+[assembly: AssemblyProduct("FAR")]
+[assembly: AssemblyVersion("0.7.1.4")]
