@@ -196,9 +196,6 @@ namespace Calrario.FARApp
             // RemoteUpdateStatusStrip
             // 
             resources.ApplyResources(this.RemoteUpdateStatusStrip, "RemoteUpdateStatusStrip");
-            this.UpdateErrorProvider.SetError(this.RemoteUpdateStatusStrip, resources.GetString("RemoteUpdateStatusStrip.Error"));
-            this.UpdateErrorProvider.SetIconAlignment(this.RemoteUpdateStatusStrip, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("RemoteUpdateStatusStrip.IconAlignment"))));
-            this.UpdateErrorProvider.SetIconPadding(this.RemoteUpdateStatusStrip, ((int)(resources.GetObject("RemoteUpdateStatusStrip.IconPadding"))));
             this.RemoteUpdateStatusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.RemoteUpdateToolStripStatusLabel,
             this.toolStripStatusLabel1});
@@ -1072,9 +1069,6 @@ namespace Calrario.FARApp
             // updateFormToolStrip
             // 
             resources.ApplyResources(this.updateFormToolStrip, "updateFormToolStrip");
-            this.UpdateErrorProvider.SetError(this.updateFormToolStrip, resources.GetString("updateFormToolStrip.Error"));
-            this.UpdateErrorProvider.SetIconAlignment(this.updateFormToolStrip, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("updateFormToolStrip.IconAlignment"))));
-            this.UpdateErrorProvider.SetIconPadding(this.updateFormToolStrip, ((int)(resources.GetObject("updateFormToolStrip.IconPadding"))));
             this.updateFormToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.readToolStripButton,
             this.writeToolStripButton,
