@@ -117,8 +117,8 @@ namespace Calrario.FARCom
                 else
                 {
                     // A failed alarm code request still takes the code, type and speech flag from
-                    // CPCcom. It also leaves _cpcProtocol false, so later calls go to P100.
-                    _cpcProtocol = false;
+                    // CPCcom. The phone answered as a CPC phone, so the protocol stays CPC.
+                    _cpcProtocol = true;
                     _alarmCode = CPCcom.AlarmCode;
                     _alarmType = CPCcom.AlarmType;
                     _isSpeachAlarm = CPCcom.IsSpeachAlarm;

@@ -189,17 +189,20 @@ namespace Calrario.FARCom
             /// </summary>
             public P100Packet(string pPacket)
             {
-                StringBuilder tmpK = new StringBuilder(pPacket, 2, _l, 20);
+                // The speech flag, the length and the two check characters at least; shorter
+                // text stays an invalid packet.
+                if (pPacket.Length < 4)
+                    return;
 
                 if (pPacket[0] == '1')
                     _t = 1;
                 else
                     _t = 0;
 
-                _l = pPacket[1];
+                _l = int.Parse(pPacket[1].ToString());
+                StringBuilder tmpK = new StringBuilder(pPacket, 2, _l, 20);
                 _k = tmpK.ToString();
 
-                // Needs at least two characters, or indexing from the end throws.
                 _ch[0] = (char)pPacket[(pPacket.Length - 2)];
                 _ch[1] = (char)pPacket[(pPacket.Length - 1)];
 

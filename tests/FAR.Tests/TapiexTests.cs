@@ -68,6 +68,21 @@ namespace Calrario.FAR.Tests
         }
 
         [Fact]
+        public void NeitherAnUnidentifiedCallerNorAFailedAlarmCode_StopsTheNextCall()
+        {
+            // a caller that is no lift phone, then a phone whose alarm code answers disagree
+            _line.Ring("0", "0", "0");
+            _line.Ring(Echo, "C042611114D", "C042622228D", "C042633332D");
+            _line.Ring(Echo, "C042612340D", "C042612340D", Ack, Ack);
+
+            WaitForAlarms(1, 90);
+
+            Assert.Single(_alarms);
+            Assert.Equal("1234", _alarms[0].AlarmCode);
+            Assert.Equal("OK", _alarms[0].Status);
+        }
+
+        [Fact]
         public void AnUnattendedSpeechAlarm_IsForwardedToTheNumberGiven()
         {
             _tapiex.com.CPCcom.AskForwardingNumber += delegate(object sender, AskForwardingNumberEventArgs e)
