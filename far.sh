@@ -26,7 +26,7 @@ csharp -e 'Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microso
 
 cd "$data"
 if [ -z "${DISPLAY:-}" ]; then
-    xvfb-run -a mono "$top/002_CalrarioFARApp/bin/FAR.exe"
+    xvfb-run -a -s "-screen 0 1280x1024x24 -dpi 96" mono "$top/002_CalrarioFARApp/bin/FAR.exe"
 else
     mono "$top/002_CalrarioFARApp/bin/FAR.exe"
 fi

@@ -158,6 +158,11 @@ namespace Calrario.FARApp
       splashThread.IsBackground = true;
       splashThread.ApartmentState = ApartmentState.STA;
       splashThread.Start();
+      // The font layer under Mono (pango) must not be used by two threads at once: the main form
+      // is built only once the splash form is up and its thread waits for messages.
+      while (splashForm == null || !splashForm.IsHandleCreated)
+        Thread.Sleep(10);
+      splashForm.Invoke(new MethodInvoker(delegate { }));
     }
 
     /// <summary>
