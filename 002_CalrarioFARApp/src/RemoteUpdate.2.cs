@@ -15,6 +15,7 @@ namespace Calrario.FARApp
         private void ledSequenceCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.LEDSequenceCheckBox = this.ledSequenceCheckBox.Checked;        
+            ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.LEDSequence = LEDSequenceRadioButton;
         }
         private void dialToneDetectionUCheckBox_CheckedChanged(object Sender, EventArgs e)
         {
@@ -35,14 +36,17 @@ namespace Calrario.FARApp
         private void phoneAcknowledgeCheckBox_CheckedChanged(object Sender, EventArgs e)
         {
             ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.PhoneAcknowledgeCheckBox = this.phoneAcknowledgeCheckBox.Checked;
+            ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.PhoneAcknowledeComboBox = this.phoneAcknowledgeComboBox;
         }
         private void testAlarmTimeCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.TestAlarmTimeCheckBox = this.testAlarmTimeCheckBox.Checked;        
+            ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.TestAlarmTime = this.testAlarmTimeComboBox;
         }
         private void alarmButtonDelayCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmButtonDelayCheckBox = this.alarmButtonDelayCheckBox.Checked;        
+            ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmButtonDelayInt = (int)this.alarmButtonDelayNumericUpDown.Value;
         }
 
 
@@ -150,6 +154,17 @@ namespace Calrario.FARApp
             RemoteUpdateToolStripStatusLabel.Text = RemoteUpdateToolStripStatusLabel.Text + FARApp.Properties.Resources.farCallEnded;
         }
 
+        private void RemoteUpdate_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            ((FAR)parent).buziness.Tapiex.OnConnected -= new OnConnectedEventHandler(RemoteUpdate_Connected);
+            ((FAR)parent).buziness.Tapiex.OnRing -= new OnRingEventHandler(RemoteUpdate_Ring);
+            ((FAR)parent).buziness.Tapiex.OnBusy -= new OnBusyEventHandler(RemoteUpdate_Busy);
+            ((FAR)parent).buziness.Tapiex.OnEndCall -= new OnEndCallEventHandler(RemoteUpdate_EndCall);
+            // A new programming data object leaves this form's handlers behind with the old one,
+            // and the next form starts with nothing marked.
+            ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject = new CPC.ProgrammingData();
+        }
+
         private void Firmware_Change(object sender, EventArgs e)
         {
             // The box is filled from the programming data first because the switch below reads the
@@ -182,7 +197,7 @@ namespace Calrario.FARApp
         }
         private void AlarmCode1_Change(object sender, AlarmCode1EventArgs e)
         {
-            alarmCode1CheckBox.Text = e.AlarmCode1;
+            alarmCode1TextBox.Text = e.AlarmCode1;
         }
         private void AlarmCode1CheckBox_Change(object sender, AlarmCode1CheckBoxEventArgs e)
         {
@@ -276,7 +291,7 @@ namespace Calrario.FARApp
             // The match is exact and case-sensitive. Any other value, including null or a
             // different spelling, selects the two-coloured option. Because the radio buttons share
             // a container, checking one unchecks the other.
-            if (e.LEDSequence == "Mono coloured")
+            if (e.LEDSequence == "Mono colored")
             {
                 lEDSequenceMonoColoredRadioButton.Checked = true;
             }
@@ -324,7 +339,7 @@ namespace Calrario.FARApp
         }
         private void PhoneAcknowledgeComboBox_Changed(object sender, PhoneAcknowledgeComboBoxEventArgs e)
         {
-            phoneAcknowledgeComboBox = e.PhoneAcknowledge;
+            phoneAcknowledgeComboBox.Text = e.PhoneAcknowledge.Text;
         }
         private void PhoneAcknowledgeCheckBox_Changed(object sender, PhoneAcknowledgeCheckBoxEventArgs e)
         {
@@ -358,6 +373,14 @@ namespace Calrario.FARApp
         private void AlarmTypeCheckBox_Changed(object sender, AlarmTypeCheckBoxEventArgs e)
         {
             alarmTypeCheckBox.Checked = e.AlarmTypeCheckBox;
+        }
+        private void ButtonType_Changed(object sender, ButtonTypeEventArgs e)
+        {
+            buttonTypeTextBox.Text = e.ButtonType;
+        }
+        private void ExternalPower_Changed(object sender, ExternalPowerEventArgs e)
+        {
+            externalPowerTextBox.Text = e.ExternalPower;
         }                
 
         /// <summary>

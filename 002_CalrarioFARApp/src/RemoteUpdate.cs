@@ -7,6 +7,7 @@ using System.IO;
 using System.Xml;
 using Calrario.FARApp.Properties;
 using Calrario.FARBiz;
+using Calrario.FARCom;
 using Calrario.FARTapiex;
 
 namespace Calrario.FARApp
@@ -26,6 +27,60 @@ namespace Calrario.FARApp
         {
             parent = pParent;
             InitializeComponent();
+            // The call states go to the status strip while the form is open; FAR keeps its own
+            // handlers on the same events.
+            pParent.buziness.Tapiex.OnConnected += new OnConnectedEventHandler(RemoteUpdate_Connected);
+            pParent.buziness.Tapiex.OnRing += new OnRingEventHandler(RemoteUpdate_Ring);
+            pParent.buziness.Tapiex.OnBusy += new OnBusyEventHandler(RemoteUpdate_Busy);
+            pParent.buziness.Tapiex.OnEndCall += new OnEndCallEventHandler(RemoteUpdate_EndCall);
+            this.FormClosed += new FormClosedEventHandler(RemoteUpdate_FormClosed);
+            // The programming data that ProgramPhone reads and writes shows each change in the form.
+            CPC.ProgrammingData pd = pParent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject;
+            pd.FirmwareChanged += new FirmwareChangedEventHandler(Firmware_Change);
+            pd.AlarmReceiver1Changed += new AlarmReceiver1EventHandler(AlarmReceiver1_Change);
+            pd.AlarmReceiver1CheckBoxChanged += new AlarmReceiver1CheckBoxEventHandler(AlarmReceiver1CheckBox_Change);
+            pd.AlarmCode1Changed += new AlarmCode1EventHandler(AlarmCode1_Change);
+            pd.AlarmCode1CheckBoxChanged += new AlarmCode1CheckBoxEventHandler(AlarmCode1CheckBox_Change);
+            pd.AlarmReceiver2Changed += new AlarmReceiver2EventHandler(AlarmReceiver2_Change);
+            pd.AlarmReceiver2CheckBoxChanged += new AlarmReceiver2CheckBoxEventHandler(AlarmReceiver2CheckBox_Change);
+            pd.AlarmCode2Changed += new AlarmCode2EventHandler(AlarmCode2_Change);
+            pd.AlarmCode2CheckBoxChanged += new AlarmCode2CheckBoxEventHandler(AlarmCode2CheckBox_Change);
+            pd.BatteryAlarmReceiverChanged += new BatteryAlarmReceiverEventHandler(BatteryAlarmReceiver_Change);
+            pd.BatteryAlarmReceiverCheckBoxChanged += new BatteryAlarmReceiverCheckBoxEventHandler(BatteryAlarmReceiverCheckBox_Change);
+            pd.BatteryAlarmCodeChanged += new BatteryAlarmCodeEventHandler(BatteryAlarmCode_Change);
+            pd.BatteryAlarmCodeCheckBoxChanged += new BatteryAlarmCodeCheckBoxEventHandler(BatteryAlarmCodeCheckBox_Change);
+            pd.TestAlarmReceiverChanged += new TestAlarmReceiverEventHandler(TestAlarmReceiver_Change);
+            pd.TestAlarmReceiverCheckBoxChanged += new TestAlarmReceiverCheckBoxEventHandler(TestAlarmReceiverCheckBox_Change);
+            pd.TestAlarmCodeChanged += new TestAlarmCodeEventHandler(TestAlarmCode_Change);
+            pd.TestAlarmCodeCheckBoxChanged += new TestAlarmCodeCheckBoxEventHandler(TestAlarmCodeCheckBox_Change);
+            pd.SequenceReceiver3Changed += new SequenceReceiver3EventHandler(SequenceReceiver3_Change);
+            pd.SequenceReceiver3CheckBoxChanged += new SequenceReceiver3CheckBoxEventHandler(SequenceReceiver3CheckBox_Change);
+            pd.SequenceReceiver4Changed += new SequenceReceiver4EventHandler(SequenceReceiver4_Change);
+            pd.SequenceReceiver4CheckBoxChanged += new SequenceReceiver4CheckBoxEventHandler(SequenceReceiver4CheckBox_Change);
+            pd.SequenceReceiver5Changed += new SequenceReceiver5EventHandler(SequenceReceiver5_Change);
+            pd.SequenceReceiver5CheckBoxChanged += new SequenceReceiver5CheckBoxEventHandler(SequenceReceiver5CheckBox_Change);
+            pd.SequenceReceiver6Changed += new SequenceReceiver6EventHandler(SequenceReceiver6_Change);
+            pd.SequenceReceiver6CheckBoxChanged += new SequenceReceiver6CheckBoxEventHandler(SequenceReceiver6CheckBox_Change);
+            pd.AlarmTypeChanged += new AlarmTypeEventHandler(AlarmType_Changed);
+            pd.AlarmTypeCheckBoxChanged += new AlarmTypeCheckBoxEventHandler(AlarmTypeCheckBox_Changed);
+            pd.LEDSequenceChanged += new LEDSequenceEventHandler(LEDSequence_Changed);
+            pd.LEDSequenceCheckBoxChanged += new LEDSequenceCheckBoxEventHandler(LEDSequenceCheckBox_Changed);
+            pd.DialToneDetectionCheckBoxChanged += new DialToneDetectionCheckBoxEventHandler(DialToneDetection_Changed);
+            pd.DialToneDetectionUCheckBoxChanged += new DialToneDetectionUCheckBoxEventHandler(DialToneDetectionU_Changed);
+            pd.IDBeepInTelephoneCheckBoxChanged += new IDBeepInTelephoneCheckBoxEventHandler(IDBeepInTelephone_Changed);
+            pd.IDBeepInTelephoneUCheckBoxChanged += new IDBeepInTelephoneUCheckBoxEventHandler(IDBeepInTelephoneU_Changed);
+            pd.InfoAlarmActiveCheckBoxChanged += new InfoAlarmActiveCheckBoxEventHandler(InfoAlarmActive_Changed);
+            pd.InfoAlarmActiveUCheckBoxChanged += new InfoAlarmActiveUCheckBoxEventHandler(InfoAlarmActiveU_Changed);
+            pd.NewProgrammingCodeChanged += new NewProgrammingCodeEventHandler(NewProgrammingCode_Changed);
+            pd.NewProgrammingCodeCheckBoxChanged += new NewProgrammingCodeCheckBoxEventHandler(NewProgrammingCodeCheckBox_Changed);
+            pd.PhoneAcknowledgComboBoxChanged += new PhoneAcknowledgeComboBoxEventHandler(PhoneAcknowledgeComboBox_Changed);
+            pd.PhoneAcknowledgeCheckBoxChanged += new PhoneAcknowledeCheckBoxEventHandler(PhoneAcknowledgeCheckBox_Changed);
+            pd.TestAlarmTimeComboBoxChanged += new TestAlarmTimeComboBoxEventHandler(TestAlarmTimeComboBox_Changed);
+            pd.TestAlarmTimeCheckBoxChanged += new TestAlarmTimeCheckBoxEventHandler(TestAlarmTimeCheckBox_Changed);
+            pd.AlarmButtonDelayComboBoxChanged += new AlarmButtonDelayComboBoxEventHandler(AlarmButtonDelay_Changed);
+            pd.AlarmButtonDelayCheckBoxChanged += new AlarmButtonDelayCheckBoxEventHandler(AlarmButtonDelayCheckBox_Changed);
+            pd.ButtonTypeChanged += new ButtonTypeEventHandler(ButtonType_Changed);
+            pd.ExternalPowerChanged += new ExternalPowerEventHandler(ExternalPower_Changed);
         }
 
         /// <summary>
@@ -55,17 +110,16 @@ namespace Calrario.FARApp
         /// </summary>
         private void CallToolStripButton_Click(object sender, EventArgs e)
         {
+            // CheckOnClick has already turned Checked over when Click comes.
             if (CallToolStripButton.Checked)
             {
-                ((FAR)parent).buziness.Tapiex.HangUp();
-                CallToolStripButton.Checked = false;
-                CallToolStripButton.ToolTipText = Resources.remoteMakeCall + " " + TelephoneNumber;
+                ((FAR)parent).buziness.Tapiex.MakeCall(TelephoneNumber);
+                CallToolStripButton.ToolTipText = Resources.remoteDiscCall;
             }
             else
             {
-                ((FAR)parent).buziness.Tapiex.MakeCall(TelephoneNumber);
-                CallToolStripButton.Checked = true;
-                CallToolStripButton.ToolTipText = Resources.remoteDiscCall;
+                ((FAR)parent).buziness.Tapiex.HangUp();
+                CallToolStripButton.ToolTipText = Resources.remoteMakeCall + " " + TelephoneNumber;
             }
         }
 
@@ -640,8 +694,8 @@ namespace Calrario.FARApp
             ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmTypeCheckBox = this.alarmTypeCheckBox.Checked;
             if (alarmTypeCheckBox.Checked == false)
             {
-                // Unchecking resets the alarm type to 10.
-                this.alarmTypeNumericUpDown.Value = 10;
+                // Unchecking resets the alarm type to 0, the value that is not written.
+                this.alarmTypeNumericUpDown.Value = 0;
             }
         }
         /// <summary>
@@ -711,6 +765,7 @@ namespace Calrario.FARApp
             if (this.alarmReceiver1TextBox.TextLength != 0)
                 this.alarmReceiver1CheckBox.Checked = true;
             else this.alarmReceiver1CheckBox.Checked = false;
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmReceiver1 = this.alarmReceiver1TextBox.Text;
         }
 
         private void AlarmReceiver2TextBox_TextChanged(object sender, EventArgs e)
@@ -727,6 +782,7 @@ namespace Calrario.FARApp
             if (this.alarmReceiver2TextBox.TextLength != 0)
                 this.alarmReceiver2CheckBox.Checked = true;
             else this.alarmReceiver2CheckBox.Checked = false;
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmReceiver2 = this.alarmReceiver2TextBox.Text;
         }
 
         private void TestAlarmReceiverTextBox_TextChanged(object sender, EventArgs e)
@@ -743,6 +799,7 @@ namespace Calrario.FARApp
             if (this.testAlarmReceiverTextBox.TextLength != 0)
                 this.testAlarmReceiverCheckBox.Checked = true;
             else this.testAlarmReceiverCheckBox.Checked = false;
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.TestAlarmReceiver = this.testAlarmReceiverTextBox.Text;
         }
 
         private void batteryAlarmReveiverTextBox_TextChanged(object sender, EventArgs e)
@@ -759,6 +816,7 @@ namespace Calrario.FARApp
             if (this.batteryAlarmReceiverTextBox.TextLength != 0)
                 this.batteryAlarmReceiverCheckBox.Checked = true;
             else this.batteryAlarmReceiverCheckBox.Checked = false;
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.BatteryAlarmReceiver = this.batteryAlarmReceiverTextBox.Text;
         }
 
         private void AlarmCode1TextBox_TextChanged(object sender, EventArgs e)
@@ -779,6 +837,7 @@ namespace Calrario.FARApp
         if (this.alarmCode1TextBox.TextLength != 0)
             this.alarmCode1CheckBox.Checked = true;
         else this.alarmCode1CheckBox.Checked = false;
+        ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmCode1 = this.alarmCode1TextBox.Text;
         }
 
         private void AlarmCode2TextBox_TextChanged(object sender, EventArgs e)
@@ -795,6 +854,7 @@ namespace Calrario.FARApp
         if (this.alarmCode2TextBox.TextLength != 0)
             this.alarmCode2CheckBox.Checked = true;
         else this.alarmCode2CheckBox.Checked = false;
+        ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmCode2 = this.alarmCode2TextBox.Text;
         }
 
         private void TestAlarmCodeTextBox_TextChanged(object sender, EventArgs e)
@@ -811,6 +871,7 @@ namespace Calrario.FARApp
             if (this.testAlarmCodeTextBox.TextLength != 0)
                 this.testAlarmCodeCheckBox.Checked = true;
             else this.testAlarmCodeCheckBox.Checked = false;
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.TestAlarmCode = this.testAlarmCodeTextBox.Text;
         }
 
         private void batteryAlarmCodeTextBox_TextChanged(object sender, EventArgs e)
@@ -827,6 +888,7 @@ namespace Calrario.FARApp
             if (this.batteryAlarmCodeTextBox.TextLength != 0)
                 this.batteryAlarmCodeCheckBox.Checked = true;
             else this.batteryAlarmCodeCheckBox.Checked = false;
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.BatteryAlarmCode = this.batteryAlarmCodeTextBox.Text;
         }
 
         private void SequenceReceiver3TextBox_TextChanged(object sender, EventArgs e)
@@ -843,6 +905,7 @@ namespace Calrario.FARApp
             if (this.sequenceReceiver3TextBox.TextLength != 0)
                 this.sequenceReceiver3CheckBox.Checked = true;
             else this.sequenceReceiver3CheckBox.Checked = false;
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver3 = this.sequenceReceiver3TextBox.Text;
         }
 
         private void SequenceReceiver4TextBox_TextChanged(object sender, EventArgs e)
@@ -859,6 +922,7 @@ namespace Calrario.FARApp
             if (this.sequenceReceiver4TextBox.TextLength != 0)
                 this.sequenceReceiver4CheckBox.Checked = true;
             else this.sequenceReceiver4CheckBox.Checked = false;
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver4 = this.sequenceReceiver4TextBox.Text;
         }
 
         private void SequenceReceiver5TextBox_TextChanged(object sender, EventArgs e)
@@ -875,6 +939,7 @@ namespace Calrario.FARApp
             if (this.sequenceReceiver5TextBox.TextLength != 0)
                 this.sequenceReceiver5CheckBox.Checked = true;
             else this.sequenceReceiver5CheckBox.Checked = false;
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver5 = this.sequenceReceiver5TextBox.Text;
         }
 
         private void SequenceReceiver6TextBox_TextChanged(object sender, EventArgs e)
@@ -891,6 +956,7 @@ namespace Calrario.FARApp
             if (this.sequenceReceiver6TextBox.TextLength != 0)
                 this.sequenceReceiver6CheckBox.Checked = true;
             else this.sequenceReceiver6CheckBox.Checked = false;
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver6 = this.sequenceReceiver6TextBox.Text;
         }
 
         private void AlarmTypeNumericUpDown_ValueChanged(object sender, EventArgs e)
@@ -899,6 +965,7 @@ namespace Calrario.FARApp
             if (alarmTypeNumericUpDown.Value != 0)
                 this.alarmTypeCheckBox.Checked = true;
             else this.alarmTypeCheckBox.Checked = false;
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmTypeInt = (int)alarmTypeNumericUpDown.Value;
         }
 
         /// <summary>
@@ -908,11 +975,13 @@ namespace Calrario.FARApp
         private void twoColoredRadioButton_CheckedChanged(object sender, EventArgs e)
         {
             this.ledSequenceCheckBox.Checked = true;
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.LEDSequence = LEDSequenceRadioButton;
         }
 
         private void monoColoredRadioButton_CheckedChanged(object sender, EventArgs e)
         {
             this.ledSequenceCheckBox.Checked = true;
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.LEDSequence = LEDSequenceRadioButton;
         }
 
         /// <summary>
@@ -921,16 +990,19 @@ namespace Calrario.FARApp
         private void dialToneDetectionCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             this.dialToneDetectionUCheckBox.Checked = true;
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.DialToneDetectionCheckBox = this.dialToneDetectionCheckBox.Checked;
         }
 
         private void iDBeepInTelephoneCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             this.iDBeepInTelephoneUCheckBox.Checked = true;
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.IDBeepInTelephoneCheckBox = this.iDBeepInTelephoneCheckBox.Checked;
         }
 
         private void infoAlarmActiveCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             this.infoAlarmActiveUCheckBox.Checked = true;
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.InfoAlarmActiveCheckBox = this.infoAlarmActiveCheckBox.Checked;
         }
 
         private void newProgrammingCodeTextBox_TextChanged(object sender, EventArgs e)
@@ -949,6 +1021,7 @@ namespace Calrario.FARApp
                 // writing; the Validating handler unmarks it again when blank.
                 newProgramCodeCheckBox.Checked = true;
             }
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.NewProgrammingCode = this.newProgrammingCodeTextBox.Text;
         }
 
         /// <summary>
@@ -972,6 +1045,7 @@ namespace Calrario.FARApp
         private void alarmButtonDelayNumericUpDown_ValueChanged(object sender, EventArgs e)
         {
             this.alarmButtonDelayCheckBox.Checked = true;
+            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmButtonDelayInt = (int)this.alarmButtonDelayNumericUpDown.Value;
         }
 
     }

@@ -72,6 +72,7 @@ namespace Calrario.FARCom
         public CPC(object pParent) : base()
         {
             _parent = pParent;
+            ProgrammingdataObject = new ProgrammingData();
 		}
         #endregion
 
@@ -236,9 +237,7 @@ namespace Calrario.FARCom
 			// Set to true to the driver doesn't do polling
 			_remoteProgrammingECII = true;
 			// Data
-			ProgrammingData pd = new ProgrammingData();
-			// Information
-			CpcPacket lRecieved = new CpcPacket();
+			ProgrammingData pd = ProgrammingdataObject;
 			// General
 			CpcPacket lRecieved1 = new CpcPacket();
 			CpcPacket lRecieved2 = new CpcPacket();
@@ -262,9 +261,6 @@ namespace Calrario.FARCom
 			CpcPacket lRecieved20 = new CpcPacket();
 			CpcPacket lRecieved21 = new CpcPacket();
 			CpcPacket lRecieved22 = new CpcPacket();
-
-			// First of all the firmware version
-			pd.Firmware = lRecieved.Data;
 
 			// Follows the rest in none order, the order doesn't matter
 			// Alarm Receiver 1
@@ -732,7 +728,7 @@ namespace Calrario.FARCom
 						}
 						if (lRecieved16.Data == "011")
 						{
-							pd.DialToneDetectionCheckBox = false;
+							pd.DialToneDetectionUCheckBox = false;
 						}
 						else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 					}
@@ -749,7 +745,7 @@ namespace Calrario.FARCom
 						}
 						if (lRecieved17.Data == "011")
 						{
-							pd.IDBeepInTelephoneCheckBox = false;
+							pd.IDBeepInTelephoneUCheckBox = false;
 						}
 						else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 					}
@@ -766,7 +762,7 @@ namespace Calrario.FARCom
 						}
 						if (lRecieved18.Data == "011")
 						{
-							pd.InfoAlarmActiveCheckBox = false;
+							pd.InfoAlarmActiveUCheckBox = false;
 						}
 						else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 					}
@@ -783,7 +779,7 @@ namespace Calrario.FARCom
 					// Phone Acknowledgement
 					if (pd.PhoneAcknowledgeCheckBox == true)
 					{
-						lRecieved20 = sendRecieve(new CpcPacket("21","239" + pd.PhoneAcknowledgeCheckBox));
+						lRecieved20 = sendRecieve(new CpcPacket("21","239" + pd.PhoneAcknowledeComboBox.Text));
 						if (lRecieved20.Data == "011")
 						{
 							pd.PhoneAcknowledgeCheckBox = false;
@@ -793,7 +789,7 @@ namespace Calrario.FARCom
 					// The test alarm time
 					if (pd.TestAlarmTimeCheckBox == true)
 					{
-						lRecieved21 = sendRecieve(new CpcPacket("21","251" + pd.TestAlarmTime));
+						lRecieved21 = sendRecieve(new CpcPacket("21","251" + pd.TestAlarmTime.Text));
 						if (lRecieved21.Data == "011")
 						{
 							pd.TestAlarmTimeCheckBox = false;

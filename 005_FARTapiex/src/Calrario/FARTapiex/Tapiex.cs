@@ -319,6 +319,7 @@ namespace Calrario.FARTapiex
 
 				// ProgramPhone runs the whole programming dialogue synchronously on this event
 				// thread, and the call is dropped only after it returns.
+				com.CPCcom.ProgrammingdataObject.ProgMode = _progMode;
 				com.ProgramPhone();
 
 				m_currCall.Drop();
