@@ -24,6 +24,8 @@ done
 # As on an installed Windows, the installer's product registry that the About box reads.
 csharp -e 'Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Installer\UserData\S-1-5-18\Products").Close();' >/dev/null 2>&1 || true
 
+# The program is Swedish: its forms read and write dates in the Swedish format.
+export LANG=sv_SE.UTF-8
 cd "$data"
 if [ -z "${DISPLAY:-}" ]; then
     xvfb-run -a -s "-screen 0 1280x1024x24 -dpi 96" mono "$top/002_CalrarioFARApp/bin/FAR.exe"
