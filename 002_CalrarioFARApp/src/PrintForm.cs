@@ -627,10 +627,11 @@ namespace Calrario.FARApp
             
             
             // The joined text is used as a format string, so braces in the resource text would be
-            // read as format items.
+            // read as format items; aboutVersion holds two, for the program's and the database's
+            // versions.
             this.Text = String.Format(Resources.aboutAbout+" " + AssemblyTitle);
             this.labelProductName.Text = AssemblyProduct;
-            this.labelVersion.Text = String.Format(Resources.aboutVersion + " "+AssemblyVersion+"");
+            this.labelVersion.Text = String.Format(Resources.aboutVersion, AssemblyVersion, DbVersionHandler.DbCurrentVersion);
             this.labelDBVersion.Text = String.Format(Resources.aboutDBversion + " " + DbVersionHandler.DbCurrentVersion);
             this.labelCopyright.Text = AssemblyCopyright;
             this.labelCompanyName.Text = AssemblyCompany;
