@@ -72,6 +72,9 @@ namespace Calrario.FARApp
             exBindingNavigator1.EditCurrentItemEnabled = false;
             // Filling happens on Load, after the constructor has set the wanted position.
             fARDataSet.FillAll();
+            // Under Mono a relation as DataMember set before the DataSource is lost: it is set
+            // again once the data is in.
+            CustomerBindingSource.DataMember = "AlarmJournals_CustomerRegisters";
         }
     }
 }

@@ -28,6 +28,10 @@ namespace Calrario.FARApp{
         private void Localinitialize(){
             // actually fill all the registers
             fARDataSet.FillAll();
+            // Under Mono a relation as DataMember set before the DataSource is lost: they are
+            // set again once the data is in.
+            customerRegistersTestAlarmRegistersBindingSource.DataMember = "CustomerRegisters_TestAlarmRegisters";
+            customerRegistersBatteryAlarmRegistersBindingSource.DataMember = "CustomerRegisters_BatteryAlarmRegisters";
             
             // The form opens with both dial buttons on and both hang-up buttons off. The click
             // handlers keep this pairing.
@@ -53,6 +57,10 @@ namespace Calrario.FARApp{
         private void Customer_Load(object sender, System.EventArgs e){
             // clear the filter on the BatteryAlarmRegistersTable 
             fARDataSet.BatteryAlarmRegisters.DefaultView.RowFilter = "";
+            // Mono's ComboBox shows no member of a DataSet's table: the list is the table itself.
+            cr_forwarding_numberComboBox.DataSource = fARDataSet.ForwardingRegisters;
+            cr_forwarding_numberComboBox.DisplayMember = "fr_name";
+            cr_forwarding_numberComboBox.ValueMember = "fr_phoneNumber";
 
         } //end Customer_Load
 

@@ -961,14 +961,14 @@ namespace Calrario.FARApp
         }
 
         /// <summary>
-        /// The test-alarm rows are coloured by the state in column 3, set while column 1 is
+        /// The test-alarm rows are coloured by the state in column 0, set while column 1 is
         /// formatted, using the same colours as the journal.
         /// </summary>
         private void testAlarmDataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (e.ColumnIndex == this.testAlarmDataGridView.Columns[1].Index)
             {
-                switch ((short)this.testAlarmDataGridView.Rows[e.RowIndex].Cells[3].Value)
+                switch ((short)this.testAlarmDataGridView.Rows[e.RowIndex].Cells[0].Value)
                 {
                     case Buziness.repAttended:
                         this.testAlarmDataGridView.Rows[e.RowIndex].DefaultCellStyle.BackColor = System.Drawing.Color.White;

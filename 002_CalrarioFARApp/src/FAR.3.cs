@@ -128,9 +128,9 @@ namespace Calrario.FARApp
             if (e.ColumnIndex == batteryAlarmDataGridView.Columns[1].Index)//bar_processed
             {
                
-                // The state is read from cell 3 and must be a boxed short for this cast. Any other
-                // boxed type throws inside the formatting event.
-                switch (((short)batteryAlarmDataGridView.Rows[e.RowIndex].Cells[3].Value))
+                // The state is read from cell 0, bar_processed, and must be a boxed short for this
+                // cast. Any other boxed type throws inside the formatting event.
+                switch (((short)batteryAlarmDataGridView.Rows[e.RowIndex].Cells[0].Value))
                 {
                     case (short)BatteryAlarmRegisters.EnumBar_processed.ACTIVE://active-- white
                         batteryAlarmDataGridView.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.White;
@@ -573,8 +573,8 @@ namespace Calrario.FARApp
         /// <param name="e"></param>
         private void editCustomerToolStripMenuItem2_Click(object sender, System.EventArgs e)
         {
-            // Reads column 1 of the customer grid at the row index stored in hit.
-            editCustomerX(customerRegisterDataGridView[1, hit.RowIndex].Value, e);
+            // Reads column 0, the alarm code, of the customer grid at the row index stored in hit.
+            editCustomerX(customerRegisterDataGridView[0, hit.RowIndex].Value, e);
 
         }
 
@@ -585,7 +585,20 @@ namespace Calrario.FARApp
         
         private void viewBatteryAlarmToolStripMenuItem_Click(object sender, EventArgs e)
         {
-           
+            // Column 2 of the battery alarm grid is the alarm code of the row under the last hit.
+            if (hit.Type == DataGridViewHitTestType.Cell || hit.Type == DataGridViewHitTestType.RowHeader)
+            {
+                editCustomerX(batteryAlarmDataGridView[2, hit.RowIndex].Value, e);
+            }
+        }
+
+        private void ViewMenuItem_Click(object sender, EventArgs e)
+        {
+            // Column 2 of the test alarm grid is the alarm code of the row under the last hit.
+            if (hit.Type == DataGridViewHitTestType.Cell || hit.Type == DataGridViewHitTestType.RowHeader)
+            {
+                editCustomerX(testAlarmDataGridView[2, hit.RowIndex].Value, e);
+            }
         }
         #endregion
 
@@ -656,8 +669,8 @@ namespace Calrario.FARApp
             {
                 if (hit.Type == DataGridViewHitTestType.Cell || hit.Type == DataGridViewHitTestType.RowHeader)
                 {
-                    // Column 1 of each alarm grid is the value passed to editCustomerX.
-                    editCustomerX(batteryAlarmDataGridView[1, hit.RowIndex].Value, e);
+                    // Column 2 of the battery alarm grid is the alarm code passed to editCustomerX.
+                    editCustomerX(batteryAlarmDataGridView[2, hit.RowIndex].Value, e);
                 }
                 else
                 {
@@ -677,7 +690,7 @@ namespace Calrario.FARApp
 
                 if (hit.Type == DataGridViewHitTestType.Cell || hit.Type == DataGridViewHitTestType.RowHeader)
                 {
-                    editCustomerX(testAlarmDataGridView[1, hit.RowIndex].Value, e);
+                    editCustomerX(testAlarmDataGridView[2, hit.RowIndex].Value, e);
                 }
                 else
                 {

@@ -316,7 +316,8 @@ namespace Calrario.FARApp
             // 
             resources.ApplyResources(this.FARStatusStrip, "FARStatusStrip");
             this.FARStatusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.FARStatusToolStripStatusLabel});
+            this.FARStatusToolStripStatusLabel,
+            this.toolStripStatusLabel});
             this.FARStatusStrip.Name = "FARStatusStrip";
             this.helpProvider.SetShowHelp(this.FARStatusStrip, ((bool)(resources.GetObject("FARStatusStrip.ShowHelp"))));
             // 
@@ -337,8 +338,6 @@ namespace Calrario.FARApp
             this.MainTabControl.Name = "MainTabControl";
             this.MainTabControl.SelectedIndex = 0;
             this.helpProvider.SetShowHelp(this.MainTabControl, ((bool)(resources.GetObject("MainTabControl.ShowHelp"))));
-            this.MainTabControl.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.alarmJournalDataGridView_DoubleClick);
-            this.MainTabControl.MouseUp += new System.Windows.Forms.MouseEventHandler(this.alarmJournalDataGridView_MouseUp);
             // 
             // alarmJournalTabPage
             // 
@@ -500,6 +499,7 @@ namespace Calrario.FARApp
             this.customerRegisterTabPage.Name = "customerRegisterTabPage";
             this.helpProvider.SetShowHelp(this.customerRegisterTabPage, ((bool)(resources.GetObject("customerRegisterTabPage.ShowHelp"))));
             this.customerRegisterTabPage.UseVisualStyleBackColor = true;
+            this.customerRegisterTabPage.Enter += new System.EventHandler(this.customerRegisterTabPage_Enter);
             // 
             // customerRegisterDataGridView
             // 
@@ -719,6 +719,7 @@ namespace Calrario.FARApp
             this.missingTestAlarmsTabPage.Name = "missingTestAlarmsTabPage";
             this.helpProvider.SetShowHelp(this.missingTestAlarmsTabPage, ((bool)(resources.GetObject("missingTestAlarmsTabPage.ShowHelp"))));
             this.missingTestAlarmsTabPage.UseVisualStyleBackColor = true;
+            this.missingTestAlarmsTabPage.Enter += new System.EventHandler(this.testAlarmTabPage_Enter);
             // 
             // testAlarmDataGridView
             // 
@@ -763,6 +764,10 @@ namespace Calrario.FARApp
             this.testAlarmDataGridView.RowHeadersDefaultCellStyle = dataGridViewCellStyle9;
             this.testAlarmDataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.helpProvider.SetShowHelp(this.testAlarmDataGridView, ((bool)(resources.GetObject("testAlarmDataGridView.ShowHelp"))));
+            this.testAlarmDataGridView.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.testAlarmDataGridView_CellFormatting);
+            this.testAlarmDataGridView.MouseHover += new System.EventHandler(this.testAlarmDataGridView_MouseHover);
+            this.testAlarmDataGridView.MouseUp += new System.Windows.Forms.MouseEventHandler(this.testAlarmDataGridView_MouseUp);
+            this.testAlarmDataGridView.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.testAlarmDataGridView_MouseDoubleClick);
             // 
             // tar_processed
             // 
@@ -1018,6 +1023,7 @@ namespace Calrario.FARApp
             this.BatteryAlarmActiveTabPage.Name = "BatteryAlarmActiveTabPage";
             this.helpProvider.SetShowHelp(this.BatteryAlarmActiveTabPage, ((bool)(resources.GetObject("BatteryAlarmActiveTabPage.ShowHelp"))));
             this.BatteryAlarmActiveTabPage.UseVisualStyleBackColor = true;
+            this.BatteryAlarmActiveTabPage.Enter += new System.EventHandler(this.batteryAlarmTabPage_Enter);
             // 
             // batteryAlarmDataGridView
             // 
@@ -1038,6 +1044,10 @@ namespace Calrario.FARApp
             this.batteryAlarmDataGridView.ReadOnly = true;
             this.batteryAlarmDataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.helpProvider.SetShowHelp(this.batteryAlarmDataGridView, ((bool)(resources.GetObject("batteryAlarmDataGridView.ShowHelp"))));
+            this.batteryAlarmDataGridView.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.batteryAlarmDataGridView_CellFormatting);
+            this.batteryAlarmDataGridView.MouseHover += new System.EventHandler(this.batteryAlarmDataGridView_MouseHover);
+            this.batteryAlarmDataGridView.MouseUp += new System.Windows.Forms.MouseEventHandler(this.batteryAlarmDataGridView_MouseUp);
+            this.batteryAlarmDataGridView.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.batteryAlarmDataGridView_MouseDoubleClick);
             // 
             // bar_processed
             // 
@@ -1299,6 +1309,7 @@ namespace Calrario.FARApp
             this.alarmTypesTabPage.Name = "alarmTypesTabPage";
             this.helpProvider.SetShowHelp(this.alarmTypesTabPage, ((bool)(resources.GetObject("alarmTypesTabPage.ShowHelp"))));
             this.alarmTypesTabPage.UseVisualStyleBackColor = true;
+            this.alarmTypesTabPage.Enter += new System.EventHandler(this.alarmTypesTabPage_Enter);
             // 
             // alarmTypesDataGridView
             // 
@@ -1388,6 +1399,7 @@ namespace Calrario.FARApp
             this.forwardingNumbersTabPage.Name = "forwardingNumbersTabPage";
             this.helpProvider.SetShowHelp(this.forwardingNumbersTabPage, ((bool)(resources.GetObject("forwardingNumbersTabPage.ShowHelp"))));
             this.forwardingNumbersTabPage.UseVisualStyleBackColor = true;
+            this.forwardingNumbersTabPage.Enter += new System.EventHandler(this.ForwardingNumbersRegistersTabPage_Enter);
             // 
             // forwardingNumbersDataGridView
             // 
@@ -1856,7 +1868,7 @@ namespace Calrario.FARApp
             // 
             this.editCustomerToolStripMenuItem2.Name = "editCustomerToolStripMenuItem2";
             resources.ApplyResources(this.editCustomerToolStripMenuItem2, "editCustomerToolStripMenuItem2");
-            this.editCustomerToolStripMenuItem2.Click += new System.EventHandler(this.editCustomerToolStripMenuItem2_Click);
+            this.editCustomerToolStripMenuItem2.Click += new System.EventHandler(this.editCustomer_Click);
             // 
             // TestAlarmContextMenuStrip
             // 
@@ -1886,6 +1898,7 @@ namespace Calrario.FARApp
             // 
             resources.ApplyResources(this.ViewMenuItem, "ViewMenuItem");
             this.ViewMenuItem.Name = "ViewMenuItem";
+            this.ViewMenuItem.Click += new System.EventHandler(this.ViewMenuItem_Click);
             // 
             // BatteryAlarmContextMenuStrip
             // 
@@ -1915,6 +1928,7 @@ namespace Calrario.FARApp
             // 
             resources.ApplyResources(this.viewBatteryAlarmToolStripMenuItem, "viewBatteryAlarmToolStripMenuItem");
             this.viewBatteryAlarmToolStripMenuItem.Name = "viewBatteryAlarmToolStripMenuItem";
+            this.viewBatteryAlarmToolStripMenuItem.Click += new System.EventHandler(this.viewBatteryAlarmToolStripMenuItem_Click);
             // 
             // CheckMissingAlarms
             // 

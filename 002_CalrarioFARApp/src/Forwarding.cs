@@ -218,7 +218,7 @@ namespace Calrario.FARApp
                 // Selecting the whole text lets the user type over the invalid value at once.
                 e.Cancel = true;
                 fr_nameTextBox.Select(0, fr_nameTextBox.Text.Length);
-                this.forwardingErrorProvider.SetError(fr_nameTextBox, Properties.Resources.fwdName);
+                this.forwardingErrorProvider.SetError(fr_nameTextBox, Properties.Resources.fwdNameNotValid);
             }
             else if (fr_nameTextBox.Text.Trim().Length > 0)
             {
@@ -231,7 +231,7 @@ namespace Calrario.FARApp
                     {
                         e.Cancel = true;
                         fr_nameTextBox.Select(0, fr_nameTextBox.Text.Length);
-                        this.forwardingErrorProvider.SetError(fr_nameTextBox, Properties.Resources.fwdNameNotValid);
+                        this.forwardingErrorProvider.SetError(fr_nameTextBox, Properties.Resources.fwdName);
                     }
                     else
                     {
@@ -259,7 +259,7 @@ namespace Calrario.FARApp
             {
                 e.Cancel = true;
                 this.fr_phoneNumberTextBox.Select(0, this.fr_phoneNumberTextBox.Text.Length);
-                this.forwardingErrorProvider.SetError(this.fr_phoneNumberTextBox, Properties.Resources.fwdNo);
+                this.forwardingErrorProvider.SetError(this.fr_phoneNumberTextBox, Properties.Resources.fwdNoNotValid);
             }
             else if (System.Text.RegularExpressions.Regex.IsMatch(this.fr_phoneNumberTextBox.Text.Trim(), @"[^0-9*#+]"))
             {

@@ -540,6 +540,7 @@ namespace Calrario.FARApp
             // 
             // addNewItem
             // 
+            this.addNewItem.Name = "addNewItem";
             this.addNewItem.Click += new System.EventHandler(this.addNewItem_Click);
             // 
             // deleteItem

@@ -1,0 +1,133 @@
+using System.Windows.Forms;
+using Calrario.FARApp;
+using Calrario.FARBiz;
+using Xunit;
+
+namespace Calrario.FAR.Tests
+{
+    /// <summary>
+    /// The customer and forwarding registers through their own forms and navigator, over the
+    /// running main window.
+    /// </summary>
+    [Collection("Database")]
+    public class RegisterTests
+    {
+        private static int _codes = 7000;
+
+        private static Control Find(Form pForm, string pName)
+        {
+            return pForm.Controls.Find(pName, true)[0];
+        }
+
+        private static BindingNavigator Navigator(Form pForm, string pName)
+        {
+            return (BindingNavigator)Find(pForm, pName).Controls["bindingNavigator"];
+        }
+
+        private static FARDataSet Saved()
+        {
+            FARDataSet lDataSet = new FARDataSet();
+            lDataSet.FillAll();
+            return lDataSet;
+        }
+
+        private static Calrario.FARApp.FAR MainWindow()
+        {
+            return MainWindow(new StandInLine());
+        }
+
+        private static Calrario.FARApp.FAR MainWindow(StandInLine pLine)
+        {
+            SplashScreen.ShowSplashScreen();
+            Calrario.FARApp.FAR lFar = new Calrario.FARApp.FAR();
+            lFar.Show();
+            return lFar;
+        }
+
+        private static string AddForwarding(string pName, string pNumber)
+        {
+            using (Forwarding lForm = new Forwarding())
+            {
+                lForm.Show();
+                BindingNavigator lNavigator = Navigator(lForm, "exBindingNavigatorF");
+                lNavigator.Items["addNewItem"].PerformClick();
+                Find(lForm, "fr_nameTextBox").Text = pName;
+                Find(lForm, "fr_phoneNumberTextBox").Text = pNumber;
+                lNavigator.Items["saveItem"].PerformClick();
+                Application.DoEvents();
+            }
+            return pName;
+        }
+
+        [Fact]
+        public void AForwardingNumberIsSaved_AndItsNameIsRefusedASecondTime()
+        {
+            using (MainWindow())
+            {
+                string lName = AddForwarding("Jour " + (++_codes), "0701" + _codes);
+                Assert.Equal("0701" + _codes, Saved().ForwardingRegisters.FindByfr_name(lName)["fr_phoneNumber"]);
+
+                AddForwarding(lName, "0702" + _codes);
+                Assert.Equal(1, Saved().ForwardingRegisters.Select("fr_name = '" + lName + "'").Length);
+                Assert.Empty(Saved().ForwardingRegisters.Select("fr_phoneNumber = '0702" + _codes + "'"));
+            }
+        }
+
+        [Fact]
+        public void ACustomerIsSaved_AndALetterInItsAlarmCodeIsRefused()
+        {
+            using (MainWindow())
+            {
+                string lForwarding = AddForwarding("Jour " + (++_codes), "0701" + _codes);
+                string lCode = (++_codes).ToString();
+                using (Customer lForm = new Customer())
+                {
+                    lForm.Show();
+                    BindingNavigator lNavigator = Navigator(lForm, "exBindingNavigator");
+                    lNavigator.Items["addNewItem"].PerformClick();
+                    Find(lForm, "cr_unitTextBox").Text = "Hiss T";
+                    Find(lForm, "cr_loc_nameTextBox").Text = "Storgatan 7";
+                    Find(lForm, "cr_loc_phoneTextBox").Text = "0811111";
+                    ComboBox lForwardingBox = (ComboBox)Find(lForm, "cr_forwarding_numberComboBox");
+                    lForwardingBox.SelectedIndex = lForwardingBox.FindStringExact(lForwarding);
+
+                    Find(lForm, "cr_alarm_codeTextBox").Text = lCode.Substring(0, 2) + "A" + lCode.Substring(3);
+                    lNavigator.Items["saveItem"].PerformClick();
+                    Assert.True(((exBindingNavigator)Find(lForm, "exBindingNavigator")).AddNewItemChecked);
+
+                    Find(lForm, "cr_alarm_codeTextBox").Text = lCode;
+                    lNavigator.Items["saveItem"].PerformClick();
+                    Application.DoEvents();
+                }
+                FARDataSet.CustomerRegistersRow lSaved = Saved().CustomerRegisters.FindByCRalarm_code(lCode);
+                Assert.Equal("Hiss T", lSaved.cr_unit);
+                Assert.Equal(lForwarding, lSaved["cr_forwarding_number"]);
+                Assert.Equal(1, Saved().CustomerRegisters.Select("cr_unit = 'Hiss T'").Length);
+            }
+        }
+
+        [Fact]
+        public void ACustomersLocationIsDialledAndHungUp()
+        {
+            StandInLine lLine = new StandInLine();
+            using (Calrario.FARApp.FAR lFar = MainWindow(lLine))
+            {
+                lFar.buziness.SelectedTapiexDevice = "FAR stand-in line";
+                FARDataSet lDataSet = Saved();
+                FARDataSet.CustomerRegistersRow lCustomer = (FARDataSet.CustomerRegistersRow)lDataSet.CustomerRegisters.NewRow();
+                lCustomer.cr_alarm_code = (++_codes).ToString();
+                lCustomer["cr_loc_phone"] = "08" + _codes;
+                lDataSet.CustomerRegisters.Rows.Add(lCustomer);
+                lDataSet.CustomerRegisters.Update();
+                using (Customer lForm = new Customer(lCustomer.cr_alarm_code))
+                {
+                    lForm.Show();
+                    ((Button)Find(lForm, "locationDialButton")).PerformClick();
+                    Assert.True(StandInLine.PumpUntil(() => lLine.Log.Contains("dial 08" + _codes), 10), lLine.Log);
+                    ((Button)Find(lForm, "locationHangUpbutton")).PerformClick();
+                    Assert.True(StandInLine.PumpUntil(() => lLine.Log.Contains("drop"), 10), lLine.Log);
+                }
+            }
+        }
+    }
+}
