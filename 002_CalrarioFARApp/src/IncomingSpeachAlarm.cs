@@ -124,6 +124,7 @@ namespace Calrario.FARApp
 
             FAR.mainForm.buziness.Tapiex.com.Disconnect();
             alarm.Status = Resources.statusDisconnected;
+            updateAlarmStatus();
             alarmInformation.Status.Text = Resources.statusDisconnected;
 
             // Removing a new delegate instance works because delegates compare equal on target and
@@ -347,6 +348,16 @@ namespace Calrario.FARApp
         }
 
     /// <summary>
+    /// Writes the changed status back into the alarm's row in the main alarm list.
+    /// </summary>
+        private void updateAlarmStatus()
+        {
+            Calrario.FARBiz.FARDataSet.AlarmJournalsRow r = FAR.mainForm.FindByAlarmTime(alarm.AlarmTime);
+            r.aj_com_status = alarm.Status;
+            ((Calrario.FARBiz.FARDataSet.AlarmJournalsDataTable)r.Table).Update();
+        }
+
+    /// <summary>
     /// Operation invoked when the call has been disconnected. The window is closed during this operation.
     /// </summary>
         private void callIsDisconnected(object sender, EventArgs e)
@@ -359,10 +370,14 @@ namespace Calrario.FARApp
             speakButton.Enabled = false;
             listenButton.Enabled = false;
             actionButton.Enabled = false;
-            alarm.Status = Resources.statusUnanswered;
-            // Pushes the changed status back into the main alarm list.
-            FAR.mainForm.InsertAlarm(this, alarm);
-            alarmInformation.Status.Text = Resources.statusUnanswered;
+            // A call the operator answered keeps that status when the far end hangs up.
+            if (answerButton.Enabled)
+            {
+                alarm.Status = Resources.statusUnanswered;
+                FAR.FlashWindowEx(FAR.mainForm.Handle);
+            }
+            updateAlarmStatus();
+            alarmInformation.Status.Text = alarm.Status;
 
             Close();
             // Matches the delegate added in the constructor by target and method.

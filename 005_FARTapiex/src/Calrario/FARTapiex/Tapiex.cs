@@ -322,7 +322,7 @@ namespace Calrario.FARTapiex
 				com.CPCcom.ProgrammingdataObject.ProgMode = _progMode;
 				com.ProgramPhone();
 
-				m_currCall.Drop();
+				m_Call.Drop();
 
 			}
 			else
@@ -354,7 +354,7 @@ namespace Calrario.FARTapiex
 
 				Com.ToLog(4 , "Calrario.FARTapiex.OnConnected()", "Alarm Ended Hanging Up");
 
-				m_currCall.Drop();
+				m_Call.Drop();
 			}
 
 		}
