@@ -39,6 +39,12 @@ namespace Calrario.FAR.Tests
             File.Move(lFile, lFile + ".ring");
         }
 
+        /// <summary> The phone at the far end hangs up the call. </summary>
+        public void HangUp()
+        {
+            File.WriteAllText(Path.Combine(Folder, "hangup"), "");
+        }
+
         public string Log
         {
             get

@@ -1,0 +1,157 @@
+using System;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using Calrario.FARApp;
+using Calrario.FARBiz;
+using Xunit;
+
+namespace Calrario.FAR.Tests
+{
+    /// <summary>
+    /// Alarms in the running main window: scripted calls on the stand-in line, the missing test
+    /// alarm check and the simulated alarm, as the journal and registers record them.
+    /// </summary>
+    [Collection("Database")]
+    public class AlarmTests
+    {
+        private const string Echo = "C0250D";
+        private const string Ack = "C01B5D";
+        private static int _codes = 6000;
+
+        private readonly StandInLine _line = new StandInLine();
+        private readonly string _code = (++_codes).ToString();
+
+        /// <summary> The phone's answer to the alarm code request: type, code and checksum. </summary>
+        private string AlarmPacket(int pType)
+        {
+            string lData = pType.ToString("D2") + _code;
+            int lSum = 4 + 2 + lData.Length;
+            foreach (char c in lData)
+                lSum += c - '0';
+            return "C04" + lData + (lSum % 10) + "D";
+        }
+
+        /// <summary> The main window on the line, and a customer with this test's alarm code. </summary>
+        private Calrario.FARApp.FAR MainWindow(int pTestInterval, DateTime pLastAlarm)
+        {
+            FARDataSet lDataSet = new FARDataSet();
+            lDataSet.FillAll();
+            FARDataSet.CustomerRegistersRow lCustomer = (FARDataSet.CustomerRegistersRow)lDataSet.CustomerRegisters.NewRow();
+            lCustomer.cr_alarm_code = _code;
+            lCustomer["cr_loc_name"] = "Hiss " + _code;
+            lCustomer["cr_loc_phone"] = "08" + _code;
+            lCustomer["cr_test_alarm_interval"] = pTestInterval;
+            lCustomer["cr_last_alarm"] = pLastAlarm;
+            lDataSet.CustomerRegisters.Rows.Add(lCustomer);
+            lDataSet.CustomerRegisters.Update();
+
+            SplashScreen.ShowSplashScreen();
+            Calrario.FARApp.FAR lFar = new Calrario.FARApp.FAR();
+            lFar.Show();
+            lFar.buziness.SelectedTapiexDevice = "FAR stand-in line";
+            return lFar;
+        }
+
+        private static ToolStripItem MenuItem(Form pForm, string pName)
+        {
+            foreach (ToolStripMenuItem lMenu in ((MenuStrip)pForm.Controls.Find("menuStrip", true)[0]).Items)
+                foreach (ToolStripItem lItem in lMenu.DropDownItems)
+                    if (lItem.Name == pName)
+                        return lItem;
+            return null;
+        }
+
+        /// <summary> Acts on a modal dialog once it is open, from inside its message loop. </summary>
+        private static void WhenOpen(string pForm, Action<Form> pAction)
+        {
+            Timer lTimer = new Timer();
+            lTimer.Interval = 100;
+            lTimer.Tick += delegate
+            {
+                Form lDialog = Application.OpenForms[pForm];
+                if (lDialog == null)
+                    return;
+                lTimer.Stop();
+                pAction(lDialog);
+            };
+            lTimer.Start();
+        }
+
+        private object Scalar(string pSql)
+        {
+            using (SqlConnection lConnection = new SqlConnection(Calrario.FARBiz.Properties.Settings.Default.FARConnectionString))
+            {
+                lConnection.Open();
+                SqlCommand lCommand = new SqlCommand(pSql, lConnection);
+                lCommand.Parameters.AddWithValue("@code", _code);
+                return lCommand.ExecuteScalar();
+            }
+        }
+
+        private int JournalRows()
+        {
+            return Convert.ToInt32(Scalar("SELECT COUNT(*) FROM AlarmJournals WHERE aj_alarm_code = @code"));
+        }
+
+        [Fact]
+        public void ATestAlarmCall_IsJournaledAndRegistered()
+        {
+            using (MainWindow(24, DateTime.Now))
+            {
+                _line.Ring(Echo, AlarmPacket(26), AlarmPacket(26), Ack, Ack);
+
+                Assert.True(StandInLine.PumpUntil(() => JournalRows() == 1, 60), _line.Log);
+                Assert.Equal("OK", Scalar("SELECT aj_com_status FROM AlarmJournals WHERE aj_alarm_code = @code"));
+                Assert.Equal("OK", Scalar("SELECT tar_status FROM TestAlarmRegisters WHERE tar_alarm_code = @code"));
+                Assert.NotEqual(DBNull.Value, Scalar("SELECT cr_last_test_alarm FROM CustomerRegisters WHERE cr_alarm_code = @code"));
+            }
+        }
+
+        [Fact]
+        public void AnAttendedSpeechAlarmThatTheFarEndHangsUp_IsOneUnansweredRow()
+        {
+            using (Calrario.FARApp.FAR lFar = MainWindow(0, DateTime.Now))
+            {
+                lFar.buziness.Attended = true;
+                WhenOpen("IncomingSpeachAlarm", delegate { _line.HangUp(); });
+                _line.Ring(Echo, AlarmPacket(10), AlarmPacket(10), Ack);
+
+                Assert.True(StandInLine.PumpUntil(() => _line.Log.Contains("far end hangs up") && Application.OpenForms["IncomingSpeachAlarm"] == null, 60), _line.Log);
+                Assert.Equal(1, JournalRows());
+                Assert.Equal("Obesvarat <<", Scalar("SELECT aj_com_status FROM AlarmJournals WHERE aj_alarm_code = @code"));
+            }
+        }
+
+        [Fact]
+        public void TheMissingTestAlarmCheck_FlagsACustomerWhoseTestIsLate()
+        {
+            using (Calrario.FARApp.FAR lFar = MainWindow(1, DateTime.Now.AddHours(-2)))
+            {
+                MenuItem(lFar, "toolsCheckMissingAlarmsToolStripMenuItem").PerformClick();
+
+                Assert.Equal(true, Scalar("SELECT cr_test_alarm_missing FROM CustomerRegisters WHERE cr_alarm_code = @code"));
+                Assert.Equal("Uteblivet <<", Scalar("SELECT tar_status FROM TestAlarmRegisters WHERE tar_alarm_code = @code"));
+                Assert.Contains("Inget uppkopplingsförsök", ((StatusStrip)lFar.Controls.Find("FARStatusStrip", true)[0]).Items[1].Text);
+            }
+        }
+
+        [Fact]
+        public void ASimulatedAlarm_IsJournaledAsTheDialogGivesIt()
+        {
+            using (Calrario.FARApp.FAR lFar = MainWindow(0, DateTime.Now))
+            {
+                WhenOpen("SimulatedAlarm", delegate(Form lDialog)
+                {
+                    ((NumericUpDown)lDialog.Controls["alarmTypeNumericUpDown"]).Value = 28;
+                    lDialog.Controls["alarmCodeTextBox"].Text = _code;
+                    ((Button)lDialog.Controls["oKButton"]).PerformClick();
+                });
+
+                MenuItem(lFar, "toolsSimulatedAlarmToolStripMenuItem").PerformClick();
+
+                Assert.Equal(1, JournalRows());
+                Assert.Equal((byte)28, Scalar("SELECT aj_alarm_type FROM AlarmJournals WHERE aj_alarm_code = @code"));
+            }
+        }
+    }
+}
