@@ -24,8 +24,16 @@ done
 # As on an installed Windows, the installer's product registry that the About box reads.
 csharp -e 'Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Installer\UserData\S-1-5-18\Products").Close();' >/dev/null 2>&1 || true
 
+# Mono's print preview needs a printer: cups-pdf's, where CUPS and cups-pdf are installed.
+if command -v cupsd >/dev/null && [ -f /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd ]; then
+    pgrep -x cupsd >/dev/null || cupsd
+    lpstat -p PDF >/dev/null 2>&1 || { lpadmin -p PDF -E -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd && lpadmin -d PDF; }
+fi
+
 # The program is Swedish: its forms read and write dates in the Swedish format.
 export LANG=sv_SE.UTF-8
+# Help opens the help viewer's stand-in.
+export MONO_HELP_VIEWER="$top/stubs/helpviewer/helpviewer"
 cd "$data"
 if [ -z "${DISPLAY:-}" ]; then
     xvfb-run -a -s "-screen 0 1280x1024x24 -dpi 96" mono "$top/002_CalrarioFARApp/bin/FAR.exe"

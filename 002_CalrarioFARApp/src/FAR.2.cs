@@ -62,16 +62,15 @@ namespace Calrario.FARApp
             Options options = new Options();
             if (options.ShowDialog(this) == DialogResult.OK)
             {
-                // The check interval is always reset to a fixed hour here, whatever the dialog
-                // holds: 1 * 60 * 60 * 1000 = 3,600,000 ms.
-                this.buziness.MissingAlarmTime = 1 * 60 * 60 * 1000; // 1 hour
+                // The dialog holds the check interval in hours; 2 gives 2 * 60 * 60 * 1000 = 7,200,000 ms.
+                this.buziness.MissingAlarmTime = options.CheckMissingAlarmTime * 60 * 60 * 1000;
                 this.buziness.ForwardingNumber = options.ForwardingNumber;
                 this.buziness.SelectedTapiexDevice = options.CbLines.Text;
                 // Settings are saved before the timer is updated, so the saved values and the
                 // running timer interval agree after OK.
                 this.buziness.saveSettings();
                 // The missing-test-alarm timer takes the new interval in milliseconds, so the next
-                // check runs one hour later.
+                // check runs the chosen number of hours later.
                 this.CheckMissingAlarms.Interval = this.buziness.MissingAlarmTime;
             }
         }

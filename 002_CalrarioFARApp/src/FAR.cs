@@ -337,6 +337,9 @@ namespace Calrario.FARApp
 
                 if (printDialog.ShowDialog() == DialogResult.OK)
                 {
+                    // Mono's preview leaves its own controller on the shared document, which would
+                    // draw the pages into the preview instead of sending them to the printer.
+                    printDocument.PrintController = new System.Drawing.Printing.StandardPrintController();
                     printDocument.Print();
                 }
 

@@ -19,6 +19,9 @@ namespace Calrario.FARApp
             
             ForwardingNumberTextBox.Text = ((FAR)this.Owner).buziness.ForwardingNumber;
             CbLines.DataSource = ((FAR)Owner).buziness.Tapiex.lDeviceList;
+            // Nothing is selected until the saved name picks its line below: under Mono the first
+            // line, selected by the binding but shown blank, could not be picked with the mouse.
+            CbLines.SelectedIndex = -1;
             try
             {
                 // The saved line name may no longer be among the listed devices; a failure here is

@@ -32,7 +32,7 @@ namespace Calrario.FAR.Tests
         }
 
         /// <summary> The main window on the line, and a customer with this test's alarm code. </summary>
-        private Calrario.FARApp.FAR MainWindow(int pTestInterval, DateTime pLastAlarm)
+        private Calrario.FARApp.FAR MainWindowWithCustomer(int pTestInterval, DateTime pLastAlarm)
         {
             FARDataSet lDataSet = new FARDataSet();
             lDataSet.FillAll();
@@ -45,9 +45,7 @@ namespace Calrario.FAR.Tests
             lDataSet.CustomerRegisters.Rows.Add(lCustomer);
             lDataSet.CustomerRegisters.Update();
 
-            SplashScreen.ShowSplashScreen();
-            Calrario.FARApp.FAR lFar = new Calrario.FARApp.FAR();
-            lFar.Show();
+            Calrario.FARApp.FAR lFar = MainWindow.Open();
             lFar.buziness.SelectedTapiexDevice = "FAR stand-in line";
             return lFar;
         }
@@ -96,7 +94,7 @@ namespace Calrario.FAR.Tests
         [Fact]
         public void ATestAlarmCall_IsJournaledAndRegistered()
         {
-            using (MainWindow(24, DateTime.Now))
+            using (MainWindowWithCustomer(24, DateTime.Now))
             {
                 _line.Ring(Echo, AlarmPacket(26), AlarmPacket(26), Ack, Ack);
 
@@ -110,7 +108,7 @@ namespace Calrario.FAR.Tests
         [Fact]
         public void AnAttendedSpeechAlarmThatTheFarEndHangsUp_IsOneUnansweredRow()
         {
-            using (Calrario.FARApp.FAR lFar = MainWindow(0, DateTime.Now))
+            using (Calrario.FARApp.FAR lFar = MainWindowWithCustomer(0, DateTime.Now))
             {
                 lFar.buziness.Attended = true;
                 WhenOpen("IncomingSpeachAlarm", delegate { _line.HangUp(); });
@@ -125,7 +123,7 @@ namespace Calrario.FAR.Tests
         [Fact]
         public void TheMissingTestAlarmCheck_FlagsACustomerWhoseTestIsLate()
         {
-            using (Calrario.FARApp.FAR lFar = MainWindow(1, DateTime.Now.AddHours(-2)))
+            using (Calrario.FARApp.FAR lFar = MainWindowWithCustomer(1, DateTime.Now.AddHours(-2)))
             {
                 MenuItem(lFar, "toolsCheckMissingAlarmsToolStripMenuItem").PerformClick();
 
@@ -138,7 +136,7 @@ namespace Calrario.FAR.Tests
         [Fact]
         public void ASimulatedAlarm_IsJournaledAsTheDialogGivesIt()
         {
-            using (Calrario.FARApp.FAR lFar = MainWindow(0, DateTime.Now))
+            using (Calrario.FARApp.FAR lFar = MainWindowWithCustomer(0, DateTime.Now))
             {
                 WhenOpen("SimulatedAlarm", delegate(Form lDialog)
                 {

@@ -14,10 +14,8 @@ namespace Calrario.FAR.Tests
         public void EveryDialog_Opens()
         {
             new StandInLine();
-            SplashScreen.ShowSplashScreen();
-            using (Calrario.FARApp.FAR lFar = new Calrario.FARApp.FAR())
+            using (Calrario.FARApp.FAR lFar = MainWindow.Open())
             {
-                lFar.Show();
                 Func<Form>[] lDialogs = new Func<Form>[]
                 {
                     () => new Customer(),

@@ -31,17 +31,10 @@ namespace Calrario.FAR.Tests
             return lDataSet;
         }
 
-        private static Calrario.FARApp.FAR MainWindow()
+        private static Calrario.FARApp.FAR MainWindowOnALine()
         {
-            return MainWindow(new StandInLine());
-        }
-
-        private static Calrario.FARApp.FAR MainWindow(StandInLine pLine)
-        {
-            SplashScreen.ShowSplashScreen();
-            Calrario.FARApp.FAR lFar = new Calrario.FARApp.FAR();
-            lFar.Show();
-            return lFar;
+            new StandInLine();
+            return MainWindow.Open();
         }
 
         private static string AddForwarding(string pName, string pNumber)
@@ -62,7 +55,7 @@ namespace Calrario.FAR.Tests
         [Fact]
         public void AForwardingNumberIsSaved_AndItsNameIsRefusedASecondTime()
         {
-            using (MainWindow())
+            using (MainWindowOnALine())
             {
                 string lName = AddForwarding("Jour " + (++_codes), "0701" + _codes);
                 Assert.Equal("0701" + _codes, Saved().ForwardingRegisters.FindByfr_name(lName)["fr_phoneNumber"]);
@@ -76,7 +69,7 @@ namespace Calrario.FAR.Tests
         [Fact]
         public void ACustomerIsSaved_AndALetterInItsAlarmCodeIsRefused()
         {
-            using (MainWindow())
+            using (MainWindowOnALine())
             {
                 string lForwarding = AddForwarding("Jour " + (++_codes), "0701" + _codes);
                 string lCode = (++_codes).ToString();
@@ -110,7 +103,7 @@ namespace Calrario.FAR.Tests
         public void ACustomersLocationIsDialledAndHungUp()
         {
             StandInLine lLine = new StandInLine();
-            using (Calrario.FARApp.FAR lFar = MainWindow(lLine))
+            using (Calrario.FARApp.FAR lFar = MainWindow.Open())
             {
                 lFar.buziness.SelectedTapiexDevice = "FAR stand-in line";
                 FARDataSet lDataSet = Saved();

@@ -38,10 +38,8 @@ namespace Calrario.FAR.Tests
         private void OnRemoteUpdate(string[] pScript, System.Action<RemoteUpdate, CPC.ProgrammingData> pTest)
         {
             File.WriteAllLines(Path.Combine(_line.Folder, Number + ".phone"), pScript);
-            SplashScreen.ShowSplashScreen();
-            using (Calrario.FARApp.FAR lFar = new Calrario.FARApp.FAR())
+            using (Calrario.FARApp.FAR lFar = MainWindow.Open())
             {
-                lFar.Show();
                 lFar.buziness.Tapiex.CbLines_SelectedIndexChanged("FAR stand-in line");
                 RemoteUpdate lForm = new RemoteUpdate(lFar);
                 lForm.Show();

@@ -80,10 +80,8 @@ namespace Calrario.FAR.Tests
         public void TheMainWindow_OpensWithItsTablesFilled()
         {
             new StandInLine();
-            SplashScreen.ShowSplashScreen();
-            using (Calrario.FARApp.FAR lFar = new Calrario.FARApp.FAR())
+            using (Calrario.FARApp.FAR lFar = MainWindow.Open())
             {
-                lFar.Show();
                 Application.DoEvents();
 
                 DataGridView lAlarmTypes = (DataGridView)lFar.Controls.Find("alarmTypesDataGridView", true)[0];
