@@ -59,22 +59,6 @@ namespace Calrario.FAR.Tests
             return null;
         }
 
-        /// <summary> Acts on a modal dialog once it is open, from inside its message loop. </summary>
-        private static void WhenOpen(string pForm, Action<Form> pAction)
-        {
-            Timer lTimer = new Timer();
-            lTimer.Interval = 100;
-            lTimer.Tick += delegate
-            {
-                Form lDialog = Application.OpenForms[pForm];
-                if (lDialog == null)
-                    return;
-                lTimer.Stop();
-                pAction(lDialog);
-            };
-            lTimer.Start();
-        }
-
         private object Scalar(string pSql)
         {
             using (SqlConnection lConnection = new SqlConnection(Calrario.FARBiz.Properties.Settings.Default.FARConnectionString))
@@ -111,7 +95,7 @@ namespace Calrario.FAR.Tests
             using (Calrario.FARApp.FAR lFar = MainWindowWithCustomer(0, DateTime.Now))
             {
                 lFar.buziness.Attended = true;
-                WhenOpen("IncomingSpeachAlarm", delegate { _line.HangUp(); });
+                MainWindow.WhenOpen("IncomingSpeachAlarm", delegate { _line.HangUp(); });
                 _line.Ring(Echo, AlarmPacket(10), AlarmPacket(10), Ack);
 
                 Assert.True(StandInLine.PumpUntil(() => _line.Log.Contains("far end hangs up") && Application.OpenForms["IncomingSpeachAlarm"] == null, 60), _line.Log);
@@ -138,7 +122,7 @@ namespace Calrario.FAR.Tests
         {
             using (Calrario.FARApp.FAR lFar = MainWindowWithCustomer(0, DateTime.Now))
             {
-                WhenOpen("SimulatedAlarm", delegate(Form lDialog)
+                MainWindow.WhenOpen("SimulatedAlarm", delegate(Form lDialog)
                 {
                     ((NumericUpDown)lDialog.Controls["alarmTypeNumericUpDown"]).Value = 28;
                     lDialog.Controls["alarmCodeTextBox"].Text = _code;

@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Calrario.FARApp;
 
@@ -17,6 +18,22 @@ namespace Calrario.FAR.Tests
             lFar.Show();
             StandInLine.PumpUntil(() => Application.OpenForms["SplashScreen"] == null, 30);
             return lFar;
+        }
+
+        /// <summary> Acts on a modal dialog once it is open, from inside its message loop. </summary>
+        public static void WhenOpen(string pForm, Action<Form> pAction)
+        {
+            Timer lTimer = new Timer();
+            lTimer.Interval = 100;
+            lTimer.Tick += delegate
+            {
+                Form lDialog = Application.OpenForms[pForm];
+                if (lDialog == null)
+                    return;
+                lTimer.Stop();
+                pAction(lDialog);
+            };
+            lTimer.Start();
         }
     }
 }

@@ -32,18 +32,11 @@ namespace Calrario.FAR.Tests
             using (Calrario.FARApp.FAR lFar = MainWindow.Open())
             {
                 int lSaved = lFar.buziness.MissingAlarmTime;
-                // The dialog is modal: it is answered from the message loop that it runs.
-                Timer lAnswer = new Timer { Interval = 50 };
-                lAnswer.Tick += delegate
+                MainWindow.WhenOpen("Options", delegate(Form lOptions)
                 {
-                    Options lOptions = Application.OpenForms.OfType<Options>().FirstOrDefault();
-                    if (lOptions == null || !lOptions.Visible)
-                        return;
-                    lAnswer.Stop();
                     Get<ComboBox>(lOptions, "CheckAlarmTimeIntervalComboBox").Text = "2";
                     Get<Button>(lOptions, "oKButton").PerformClick();
-                };
-                lAnswer.Start();
+                });
                 try
                 {
                     Get<ToolStripMenuItem>(lFar, "toolsOptionsToolStripMenuItem").PerformClick();
@@ -52,7 +45,6 @@ namespace Calrario.FAR.Tests
                 }
                 finally
                 {
-                    lAnswer.Dispose();
                     lFar.buziness.MissingAlarmTime = lSaved;
                     lFar.buziness.saveSettings();
                 }
