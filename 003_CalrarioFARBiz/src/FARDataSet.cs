@@ -222,11 +222,13 @@ namespace Calrario.FARBiz
 
             /// <summary>
             /// The first row, not deleted, whose column holds the value; null when there is none.
+            /// A row is found by its stored value, not by one that an edit has written since: under
+            /// Mono a binding writes a row's current value without beginning an edit.
             /// </summary>
             protected DataRow FindBy(string pColumn, object pValue)
             {
                 foreach (DataRow lRow in Rows)
-                    if (lRow.RowState != DataRowState.Deleted && Equals(pValue, lRow[pColumn]))
+                    if (lRow.RowState != DataRowState.Deleted && Equals(pValue, lRow[pColumn, lRow.HasVersion(DataRowVersion.Original) ? DataRowVersion.Original : DataRowVersion.Current]))
                         return lRow;
                 return null;
             }

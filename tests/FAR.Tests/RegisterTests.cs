@@ -100,6 +100,46 @@ namespace Calrario.FAR.Tests
         }
 
         [Fact]
+        public void ACustomersAlarmCodeIsChangedInEditMode_ButNotToAnotherCustomersCode()
+        {
+            using (MainWindowOnALine())
+            {
+                string lForwarding = AddForwarding("Jour " + (++_codes), "0701" + _codes);
+                FARDataSet lDataSet = Saved();
+                string lOther = (++_codes).ToString();
+                string lCode = (++_codes).ToString();
+                foreach (string lAlarmCode in new[] { lOther, lCode })
+                {
+                    FARDataSet.CustomerRegistersRow lCustomer = (FARDataSet.CustomerRegistersRow)lDataSet.CustomerRegisters.NewRow();
+                    lCustomer.cr_alarm_code = lAlarmCode;
+                    lCustomer.cr_unit = "Hiss " + lAlarmCode;
+                    lCustomer["cr_loc_name"] = "Storgatan 7";
+                    lCustomer["cr_loc_phone"] = "08" + lAlarmCode;
+                    lCustomer["cr_forwarding_number"] = lForwarding;
+                    lDataSet.CustomerRegisters.Rows.Add(lCustomer);
+                }
+                lDataSet.CustomerRegisters.Update();
+                string lChanged = (++_codes).ToString();
+                using (Customer lForm = new Customer(lCode))
+                {
+                    lForm.Show();
+                    BindingNavigator lNavigator = Navigator(lForm, "exBindingNavigator");
+                    lNavigator.Items["editCurrentItem"].PerformClick();
+                    Find(lForm, "cr_alarm_codeTextBox").Text = lOther;
+                    lNavigator.Items["saveItem"].PerformClick();
+                    Assert.True(((exBindingNavigator)Find(lForm, "exBindingNavigator")).EditCurrentItemChecked);
+
+                    Find(lForm, "cr_alarm_codeTextBox").Text = lChanged;
+                    lNavigator.Items["saveItem"].PerformClick();
+                    Application.DoEvents();
+                }
+                Assert.Equal("Hiss " + lCode, Saved().CustomerRegisters.FindByCRalarm_code(lChanged).cr_unit);
+                Assert.Equal("Hiss " + lOther, Saved().CustomerRegisters.FindByCRalarm_code(lOther).cr_unit);
+                Assert.Null(Saved().CustomerRegisters.FindByCRalarm_code(lCode));
+            }
+        }
+
+        [Fact]
         public void ACustomersLocationIsDialledAndHungUp()
         {
             StandInLine lLine = new StandInLine();
