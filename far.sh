@@ -12,14 +12,17 @@ mkdir -p "$data"
 export FAR_LINE_FOLDER=${FAR_LINE_FOLDER:-$data/line}
 mkdir -p "$FAR_LINE_FOLDER"
 
-log="$data/SqlServer.log"
-dotnet stubs/SqlServer/bin/SqlServer.dll 14330 "$data/FAR.db" "$top/003_CalrarioFARBiz/Database/FAR.sql" >"$log" 2>&1 &
-sql=$!
-trap 'kill $sql 2>/dev/null' EXIT
-until grep -q "^listening" "$log"; do
-    kill -0 $sql 2>/dev/null || { cat "$log"; exit 1; }
-    sleep 0.2
-done
+# When another far.sh's stand-in already serves the port, FAR uses it and this start stops none.
+if ! (exec 3<>/dev/tcp/127.0.0.1/14330) 2>/dev/null; then
+    log="$data/SqlServer.log"
+    dotnet stubs/SqlServer/bin/SqlServer.dll 14330 "$data/FAR.db" "$top/003_CalrarioFARBiz/Database/FAR.sql" >"$log" 2>&1 &
+    sql=$!
+    trap 'kill $sql 2>/dev/null' EXIT
+    until grep -q "^listening" "$log"; do
+        kill -0 $sql 2>/dev/null || { cat "$log"; exit 1; }
+        sleep 0.2
+    done
+fi
 
 # As on an installed Windows, the installer's product registry that the About box reads.
 csharp -e 'Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Installer\UserData\S-1-5-18\Products").Close();' >/dev/null 2>&1 || true

@@ -82,14 +82,21 @@ namespace Calrario.FARApp
         {
             // Instances are matched by executable file name, for example "X.exe" becomes "X". A
             // renamed copy is therefore not counted, and an unrelated program with the same name
-            // is.
-            string currentProcName = Process.GetCurrentProcess().MainModule.ModuleName;
-            string strippedProcName = Path.GetFileNameWithoutExtension(currentProcName);
+            // is. Under Mono an instance is a process of the runtime, named after the runtime's
+            // file that MainModule names, and the executable is one of its modules.
+            Process currentProcess = Process.GetCurrentProcess();
+            string currentProcName = currentProcess.MainModule.ModuleName;
+            string strippedProcName = Path.GetFileNameWithoutExtension(currentProcess.MainModule.FileName);
             Process[] processes = Process.GetProcessesByName(strippedProcName);
 
-            // The list includes this process, so a count above one means another instance is
-            // running.
-            return processes.Length > 1;
+            // Any process in the list other than this one that holds the executable is another
+            // instance.
+            foreach (Process process in processes)
+                if (process.Id != currentProcess.Id)
+                    foreach (ProcessModule module in process.Modules)
+                        if (module.ModuleName == currentProcName)
+                            return true;
+            return false;
        }
     }
 }
