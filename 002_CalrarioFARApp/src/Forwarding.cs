@@ -22,6 +22,9 @@ namespace Calrario.FARApp
         private Calrario.FARBiz.FARDataSet fARDataSet;
         private BindingSource forwardingRegistersBindingSource;
 
+        // The name the entry had when edit mode began
+        private string ownForwardingName;
+
 
         /// <summary>
         /// Form constructor
@@ -82,6 +85,7 @@ namespace Calrario.FARApp
         /// </summary>
         private void EditMode(object sender, EventArgs e)
         {
+            ownForwardingName = fr_nameTextBox.Text;
 
             // Validation is switched back on so that leaving a field runs the name and number
             // checks.
@@ -226,8 +230,11 @@ namespace Calrario.FARApp
                 try
                 {
                     // The lookup uses the trimmed name against the rows already loaded in the
-                    // dataset, not the database.
-                    if (fARDataSet.ForwardingRegisters.FindByfr_name(fr_nameTextBox.Text.Trim()) != null)
+                    // dataset, not the database. In edit mode a match is a clash only when it
+                    // belongs to another entry, so an unchanged name is kept.
+                    if (fARDataSet.ForwardingRegisters.FindByfr_name(fr_nameTextBox.Text.Trim()) != null
+                        && !(exBindingNavigatorF.EditCurrentItemChecked
+                            && fARDataSet.ForwardingRegisters.FindByfr_name(fr_nameTextBox.Text.Trim())["fr_name"].ToString() == ownForwardingName))
                     {
                         e.Cancel = true;
                         fr_nameTextBox.Select(0, fr_nameTextBox.Text.Length);

@@ -53,7 +53,7 @@ namespace Calrario.FAR.Tests
         }
 
         [Fact]
-        public void AForwardingNumberIsSaved_AndItsNameIsRefusedASecondTime()
+        public void AForwardingNumberIsSavedAndChangedUnderItsName_ButItsNameIsRefusedASecondTime()
         {
             using (MainWindowOnALine())
             {
@@ -63,6 +63,25 @@ namespace Calrario.FAR.Tests
                 AddForwarding(lName, "0702" + _codes);
                 Assert.Equal(1, Saved().ForwardingRegisters.Select("fr_name = '" + lName + "'").Length);
                 Assert.Empty(Saved().ForwardingRegisters.Select("fr_phoneNumber = '0702" + _codes + "'"));
+
+                string lNumber = "0701" + _codes;
+                string lOther = AddForwarding("Jour " + (++_codes), "0701" + _codes);
+                using (Forwarding lForm = new Forwarding(lNumber))
+                {
+                    lForm.Show();
+                    BindingNavigator lNavigator = Navigator(lForm, "exBindingNavigatorF");
+                    lNavigator.Items["editCurrentItem"].PerformClick();
+                    Find(lForm, "fr_phoneNumberTextBox").Text = "0703" + _codes;
+                    lNavigator.Items["saveItem"].PerformClick();
+                    Assert.Equal("0703" + _codes, Saved().ForwardingRegisters.FindByfr_name(lName)["fr_phoneNumber"]);
+
+                    lNavigator.Items["editCurrentItem"].PerformClick();
+                    Find(lForm, "fr_nameTextBox").Text = lOther;
+                    lNavigator.Items["saveItem"].PerformClick();
+                    Assert.True(((exBindingNavigator)Find(lForm, "exBindingNavigatorF")).EditCurrentItemChecked);
+                    Application.DoEvents();
+                }
+                Assert.Equal(1, Saved().ForwardingRegisters.Select("fr_name = '" + lOther + "'").Length);
             }
         }
 
