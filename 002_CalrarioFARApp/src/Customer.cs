@@ -149,8 +149,11 @@ namespace Calrario.FARApp{
         private void cr_alarm_codeTextBox_TextChanged(object sender, System.EventArgs e) {
             // The handler gets a fresh CancelEventArgs, so any Cancel it sets is dropped. Typing
             // only refreshes the error icon and never holds focus. The same holds for every
-            // TextChanged handler below.
+            // TextChanged handler below. Where the validation selects a wrong text for typing
+            // over, the caret is put back, so the next key does not replace the whole text.
+            int caret = cr_alarm_codeTextBox.SelectionStart;
             cr_alarm_codeTextBox_Validating(this ,new System.ComponentModel.CancelEventArgs());
+            cr_alarm_codeTextBox.Select(caret, 0);
         }
 
         private void cr_unitTextBox_TextChanged(object sender, System.EventArgs e) {
@@ -158,7 +161,9 @@ namespace Calrario.FARApp{
         }
 
         private void cr_test_alarm_intervalTextBox_TextChanged(object sender, System.EventArgs e) {
+            int caret = cr_test_alarm_intervalTextBox.SelectionStart;
             cr_test_alarm_intervalTextBox_Validating(this ,new System.ComponentModel.CancelEventArgs());
+            cr_test_alarm_intervalTextBox.Select(caret, 0);
         }
 
         private void cr_power_failure_timeTextBox_TextChanged(object sender, System.EventArgs e) {
@@ -190,7 +195,9 @@ namespace Calrario.FARApp{
         }
 
         private void cr_loc_phoneTextBox_TextChanged(object sender, System.EventArgs e) {
+            int caret = cr_loc_phoneTextBox.SelectionStart;
             cr_loc_phoneTextBox_Validating(this ,new System.ComponentModel.CancelEventArgs());
+            cr_loc_phoneTextBox.Select(caret, 0);
         }
 
         private void cr_cont_nameTextBox_TextChanged(object sender, System.EventArgs e) {
@@ -210,7 +217,9 @@ namespace Calrario.FARApp{
         }
 
         private void cr_cont_phoneTextBox_TextChanged(object sender, System.EventArgs e) {
+            int caret = cr_cont_phoneTextBox.SelectionStart;
             cr_cont_phoneTextBox_Validating(this ,new System.ComponentModel.CancelEventArgs());
+            cr_cont_phoneTextBox.Select(caret, 0);
         }
 
 
@@ -314,9 +323,11 @@ namespace Calrario.FARApp{
                     CustomererrorProvider.SetError(cr_test_alarm_intervalTextBox, Resources.crAllowedNumbers);
                 }
                 else {
-                    // The text has passed the digits-only check, so int.Parse fails only on
-                    // overflow, for example ten or more nines. The value must be in 0..999.
-                    if ((int.Parse(cr_test_alarm_intervalTextBox.Text.Trim()) < 0) || (int.Parse(cr_test_alarm_intervalTextBox.Text.Trim()) > 999)) {
+                    // The text has passed the digits-only check, so TryParse fails only on
+                    // overflow, for example ten or more nines, which is out of range as well.
+                    // The value must be in 0..999.
+                    int interval;
+                    if (!int.TryParse(cr_test_alarm_intervalTextBox.Text.Trim(), out interval) || (interval < 0) || (interval > 999)) {
                         e.Cancel = true;
                         cr_test_alarm_intervalTextBox.Select(0, cr_test_alarm_intervalTextBox.Text.Length);
                         CustomererrorProvider.SetError(cr_test_alarm_intervalTextBox, Resources.crTestInterval);

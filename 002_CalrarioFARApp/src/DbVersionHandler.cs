@@ -167,6 +167,7 @@ namespace Calrario.FARApp
             DateTime DbInstallValue = new DateTime(2007, 10, 16, 9, 0, 0);
 
             SqlConnection objCon = null;
+            SqlTransaction objTrans = null;
             bool Success = true;
             SqlCommand objCmd = new SqlCommand();
             objCmd.CommandType = CommandType.Text;
@@ -175,15 +176,18 @@ namespace Calrario.FARApp
             {
                 objCon = new SqlConnection(Calrario.FARBiz.Properties.Settings.Default.FARConnectionString);
                 objCon.Open();
+                // All statements run in one transaction, so a failure part way leaves the
+                // database as it was, still 1.0.0 and current.
+                objTrans = objCon.BeginTransaction();
                 objCmd.Connection = objCon;
+                objCmd.Transaction = objTrans;
 
                 // Clears the current flag on every row so that only the row inserted next is
                 // current.
                 objCmd.CommandText = "UPDATE Version SET CurrentVersion='False'";
                 objCmd.ExecuteNonQuery();
 
-                // The row is written as "1.0.1tmp" and renamed only at the end, so a run that
-                // stops midway leaves a version no check accepts.
+                // The row is written as "1.0.1tmp" and renamed only at the end.
                 objCmd.CommandText = "INSERT Version (Version,CreateDate,InstallDate,CurrentVersion) VALUES('" +
                                     DbVersionValue + "tmp','" +
                                     DbInstallValue.ToString("u").Substring(0, 16) + "',getdate(),'True')\r\n";
@@ -244,11 +248,13 @@ namespace Calrario.FARApp
 
                 objCmd.CommandText = "UPDATE Version SET Version='" + DbVersionValue + "' WHERE Version='" + DbVersionValue + "tmp'\r\n";
                 objCmd.ExecuteNonQuery();
+                objTrans.Commit();
             }
             catch 
             {
-                // Statements run without a transaction, so earlier updates stay in place when a
-                // later one fails.
+                // The earlier updates are rolled back with the transaction.
+                if (objTrans != null)
+                    objTrans.Rollback();
                 Success = false; 
             }
             finally
@@ -292,9 +298,9 @@ namespace Calrario.FARApp
             bool DbCurrent = false;
 
             int VersionRows = 0;
-            // Starts true, so a table with no current row still returns success and leaves
-            // DbCurrentVersion unchanged.
-            bool Success = true;
+            // Starts false, so a table with no current row is reported as failed; the row
+            // flagged current sets it true.
+            bool Success = false;
             SqlCommand objCmd = new SqlCommand();
             objCmd.CommandType = CommandType.Text;
             SqlDataReader objRs = null;

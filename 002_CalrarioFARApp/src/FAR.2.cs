@@ -111,10 +111,10 @@ namespace Calrario.FARApp
                 {
                     try
                     {
-                        // With an interval of 0 the limit is the last alarm time itself, so every
-                        // check raises type 27. Case 27 in InsertAlarm then only clears the
-                        // missing flag for that customer.
-                        if (DateTime.Now > ss.cr_last_alarm.AddHours(ss.cr_test_alarm_interval))
+                        // An interval of 0 switches the check off for that customer, as case 27
+                        // in InsertAlarm has it, so no type 27 is raised and the customer's
+                        // last-alarm time is kept.
+                        if (ss.cr_test_alarm_interval != 0 && DateTime.Now > ss.cr_last_alarm.AddHours(ss.cr_test_alarm_interval))
                         {
                             InsertAlarm(this, new InsertAlarmEventArgs(27, ss.cr_alarm_code.ToString(), DateTime.Now, Properties.Resources.statusMissing));
                         }
@@ -713,6 +713,9 @@ namespace Calrario.FARApp
                     break;
                 }
             }
+            printFont.Dispose();
+            brush.Dispose();
+            linePen.Dispose();
 
 
             //If more lines exist, print another page.
@@ -785,7 +788,7 @@ namespace Calrario.FARApp
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(string.Format(Properties.Resources.ErrorB + ex.ToString()), Properties.Resources.application, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show(Properties.Resources.ErrorB + ex.ToString(), Properties.Resources.application, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                 }
                 else
@@ -822,7 +825,7 @@ namespace Calrario.FARApp
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(string.Format(Properties.Resources.ErrorB + ex.ToString()), Properties.Resources.application, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show(Properties.Resources.ErrorB + ex.ToString(), Properties.Resources.application, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                 }
                 else
@@ -912,7 +915,7 @@ namespace Calrario.FARApp
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(string.Format(Properties.Resources.ErrorB + ex.ToString()), Properties.Resources.application, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show(Properties.Resources.ErrorB + ex.ToString(), Properties.Resources.application, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                 }
                 else
@@ -949,7 +952,7 @@ namespace Calrario.FARApp
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(string.Format(Properties.Resources.ErrorB + ex.ToString()), Properties.Resources.application, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show(Properties.Resources.ErrorB + ex.ToString(), Properties.Resources.application, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                 }
                 else

@@ -58,7 +58,7 @@ namespace Calrario.FARApp
                     }
                     catch (Exception h)
                     {
-                        MessageBox.Show(string.Format(Properties.Resources.ErrorB + h.ToString()), Properties.Resources.application, MessageBoxButtons.OK, MessageBoxIcon.Information); //Error occured			
+                        MessageBox.Show(Properties.Resources.ErrorB + h.ToString(), Properties.Resources.application, MessageBoxButtons.OK, MessageBoxIcon.Information); //Error occured			
                     }
                 }
                 else
@@ -102,7 +102,7 @@ namespace Calrario.FARApp
                     }
                     catch (Exception h)
                     {
-                        MessageBox.Show(string.Format(Properties.Resources.ErrorB + h.ToString()), Properties.Resources.application, MessageBoxButtons.OK, MessageBoxIcon.Information); //Error occured			
+                        MessageBox.Show(Properties.Resources.ErrorB + h.ToString(), Properties.Resources.application, MessageBoxButtons.OK, MessageBoxIcon.Information); //Error occured			
                     }
                 }
                 else

@@ -207,8 +207,12 @@ namespace Calrario.FARApp
         {
             // Runs the validation on every keystroke so the error icon follows the typing. The
             // fresh CancelEventArgs is thrown away, so this never blocks focus, and it also runs
-            // in standard mode, for example when record navigation rewrites the bound text.
+            // in standard mode, for example when record navigation rewrites the bound text. The
+            // validation selects a wrong number for typing over; while typing, the caret is put
+            // back where it was, so the next key does not replace the whole number.
+            int caret = fr_phoneNumberTextBox.SelectionStart;
             fr_phoneNumberTextBox_Validating(this, new System.ComponentModel.CancelEventArgs());
+            fr_phoneNumberTextBox.Select(caret, 0);
         }
 
         /// <summary>

@@ -54,7 +54,8 @@ namespace Calrario.FARApp
             listenButton.Enabled = false;
             actionButton.Enabled = false;
 
-            // The ring loops until answerButton_Click or callIsDisconnected stops it.
+            // The ring loops until answerButton_Click, callIsDisconnected or the form's closing
+            // stops it.
             alarmSound = new SoundPlayer(Resources.incomingCall);
             alarmSound.PlayLooping();
         }
@@ -182,17 +183,21 @@ namespace Calrario.FARApp
         private void KeyHandler(object sender, PreviewKeyDownEventArgs e)
         {
             // Called only from the buttons' PreviewKeyDown handlers, so a button must have focus.
-            // F9 is handled as well as F2 to F6.
+            // F9 is handled as well as F2 to F6. A key does what its button does only while that
+            // button is enabled, so nothing but F5 acts before the call is answered.
             switch (e.KeyCode)
             {
                 case Keys.F2:
-                    duplexButton_Click(this, e);
+                    if (duplexButton.Enabled)
+                        duplexButton_Click(this, e);
                     break;
                 case Keys.F3:
-                    speakButton_Click(this, e);
+                    if (speakButton.Enabled)
+                        speakButton_Click(this, e);
                     break;
                 case Keys.F4:
-                    listenButton_Click(this, e);
+                    if (listenButton.Enabled)
+                        listenButton_Click(this, e);
                     break;
                 case Keys.F5:
                     // If the answer button is disabled we have already answered 
@@ -201,10 +206,12 @@ namespace Calrario.FARApp
                         answerButton_Click(this, e);
                     break;
                 case Keys.F6:
-                    disconnectButton_Click(this, e);
+                    if (disconnectButton.Enabled)
+                        disconnectButton_Click(this, e);
                     break;
                 case Keys.F9:
-                    actionButton_Click(this, e);
+                    if (actionButton.Enabled)
+                        actionButton_Click(this, e);
                     break;
             }
         }
@@ -355,6 +362,14 @@ namespace Calrario.FARApp
             Calrario.FARBiz.FARDataSet.AlarmJournalsRow r = FAR.mainForm.FindByAlarmTime(alarm.AlarmTime);
             r.aj_com_status = alarm.Status;
             ((Calrario.FARBiz.FARDataSet.AlarmJournalsDataTable)r.Table).Update();
+        }
+
+    /// <summary>
+    /// However the window closes, also from its title bar, the ring stops.
+    /// </summary>
+        private void IncomingSpeachAlarm_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            alarmSound.Stop();
         }
 
     /// <summary>
@@ -543,6 +558,7 @@ namespace Calrario.FARApp
             this.Controls.Add(this.alarmInformation);
             this.Name = "IncomingSpeachAlarm";
             this.TopMost = true;
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.IncomingSpeachAlarm_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.phoneVolumeTrackBar)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PhoneGainTrackBar)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();

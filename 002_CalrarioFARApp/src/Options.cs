@@ -15,7 +15,7 @@ namespace Calrario.FARApp
             // MissingAlarmTime is held in milliseconds and shown in whole hours; integer division
             // truncates, so 7200000 ms gives 2 and 5400000 ms gives 1.
             int time = ((FAR)this.Owner).buziness.MissingAlarmTime / 1000 / 3600;
-            CheckAlarmTimeIntervalComboBox.SelectedText = time.ToString();
+            CheckAlarmTimeIntervalComboBox.Text = time.ToString();
             
             ForwardingNumberTextBox.Text = ((FAR)this.Owner).buziness.ForwardingNumber;
             CbLines.DataSource = ((FAR)Owner).buziness.Tapiex.lDeviceList;

@@ -260,8 +260,9 @@ namespace Calrario.FARApp
                 farDataSet1.FillAll();
                 // Setting the end date fires its TextChanged handler, which selects the date
                 // option. The customer option is checked afterwards, so customer mode is the
-                // default. Keep that order.
-                print_DateEndTextBox.Text = DateTime.Now.Date.ToShortDateString();
+                // default. Keep that order. The date is written as year-month-day, the form
+                // that the date check accepts, whatever the culture.
+                print_DateEndTextBox.Text = DateTime.Now.Date.ToString("yyyy-MM-dd");
                 print_TablecomboBox.Text = "Alarm Journal";
                 print_CustomerradioButton.Checked = true;
             } catch { }
@@ -381,12 +382,12 @@ namespace Calrario.FARApp
             // if the date radiobutton checked
             } else if (print_DateradioButton.Checked) {
                 try {
-                    // Both bounds are strict and have times appended. For example, start
-                    // 2024-03-01 and end 2024-03-05 give aj_receive_time > '2024-03-01 00:00' AND
-                    // aj_receive_time < '2024-03-05 23:59'. The raw box text is used, not the part
-                    // that matched the pattern.
-                    string printSelect = "aj_receive_time > '" + print_DateStartTextBox.Text.Replace("'", "''") + " 00:00' AND aj_receive_time < '" + 
-                        print_DateEndTextBox.Text.Replace("'", "''") + " 23:59'";
+                    // Both days are whole, with times appended. For example, start 2024-03-01 and
+                    // end 2024-03-05 give aj_receive_time >= '2024-03-01 00:00' AND
+                    // aj_receive_time <= '2024-03-05 23:59:59.999'. The raw box text is used, not
+                    // the part that matched the pattern.
+                    string printSelect = "aj_receive_time >= '" + print_DateStartTextBox.Text.Replace("'", "''") + " 00:00' AND aj_receive_time <= '" + 
+                        print_DateEndTextBox.Text.Replace("'", "''") + " 23:59:59.999'";
                     DataRow[] aj_DR = farDataSet1.AlarmJournals.Select(printSelect);
                     for (int ii = 0; ii < aj_DR.Length; ii++) {
                         string ajUnit = "", ajRTime = "", ajAType = "", ajACode = "", ajStatus = "";
@@ -648,14 +649,16 @@ namespace Calrario.FARApp
 
             // The second argument is returned when the value is absent, so a missing entry never
             // yields null here.
+            // The registry's values are joined as they are, so a brace in them stays text.
             object obj = userID.GetValue("ProductID",Resources.aboutNoData);
-            this.labelLicense.Text = String.Format(Resources.aboutLicense+" "+ obj);
+            this.labelLicense.Text = Resources.aboutLicense+" "+ obj;
 
             obj = userID.GetValue("RegOwner", Resources.aboutNoData);
-            this.labelRegUser.Text = String.Format(Resources.aboutOwner+" " + obj);
+            this.labelRegUser.Text = Resources.aboutOwner+" " + obj;
 
             obj = userID.GetValue("RegCompany", Resources.aboutNoData);
-            this.labelRegCompany.Text = String.Format(Resources.aboutCo+" " + obj);
+            this.labelRegCompany.Text = Resources.aboutCo+" " + obj;
+            userID.Close();
 
         }
 
@@ -681,6 +684,8 @@ namespace Calrario.FARApp
                     break;
                 }
                 GetSubKey(rkk);
+                // A key that is not the match is closed once its subkeys are searched.
+                rkk.Close();
             }
 
         }

@@ -202,9 +202,13 @@ namespace Calrario.FARApp
                             rd.XmlResolver = null;
                             // Every node reaches the switch, including the declaration, whitespace
                             // and the root's start and end tags, so those names must stay in the
-                            // ignored cases below.
-                            while (rd.Read())
+                            // ignored cases below. A value read in the switch already stands on
+                            // the node after its element, and that node is the next one taken, as
+                            // it may be the next element; any other node is read past.
+                            bool more = rd.Read();
+                            while (more)
                             {
+                                int line = rd.LineNumber, position = rd.LinePosition;
                                 // parsing according to the XML file loaded
                                 switch (rd.LocalName)
                                 {
@@ -306,6 +310,7 @@ namespace Calrario.FARApp
                                         MessageBox.Show(Resources.invalidField, Resources.application, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                         break;
                                 }
+                                more = (line != rd.LineNumber || position != rd.LinePosition) ? !rd.EOF : rd.Read();
                             }
                         }
                     }

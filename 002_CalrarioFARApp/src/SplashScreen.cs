@@ -114,6 +114,7 @@ namespace Calrario.FARApp
       this.ClientSize = new System.Drawing.Size(481, 314);
       this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
       this.Name = "SplashScreen";
+      this.Opacity = 0D;
       this.ShowInTaskbar = false;
       this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
       this.Text = "SplashScreen";
@@ -129,7 +130,10 @@ namespace Calrario.FARApp
     {
       if ((splashForm == null) || (splashForm.IsDisposed))
       {
-        splashThread.Suspend();
+        // ShowSplashScreen returns only once its form is up, so with no form left to fade the
+        // thread has ended or is ending; it is waited for, if there is one.
+        if (splashThread != null)
+          splashThread.Join();
       }
       else
       {

@@ -236,6 +236,8 @@ namespace Calrario.FARCom
 		{
 			// Set to true to the driver doesn't do polling
 			_remoteProgrammingECII = true;
+			try
+			{
 			// Data
 			ProgrammingData pd = ProgrammingdataObject;
 			// General
@@ -273,7 +275,7 @@ namespace Calrario.FARCom
 					// data are the setting's address in the phone, and for writes the value
 					// follows them.
 					lRecieved1 = sendRecieve(new CpcPacket("22","000"));
-					if (lRecieved1.Data != null)
+					if (lRecieved1.IsValid)
 					{
 						pd.AlarmReceiver1CheckBox = false;
 						pd.AlarmReceiver1 = lRecieved1.Data;
@@ -299,7 +301,7 @@ namespace Calrario.FARCom
 				if (pd.ProgMode == 'R')
 				{
 					lRecieved2 = sendRecieve(new CpcPacket("22","021"));
-					if (lRecieved2.Data != null)
+					if (lRecieved2.IsValid)
 					{
 						pd.AlarmReceiver2CheckBox = false;
 						pd.AlarmReceiver2 = lRecieved2.Data;
@@ -323,7 +325,7 @@ namespace Calrario.FARCom
 				if (pd.ProgMode == 'R')
 				{
 					lRecieved3 = sendRecieve(new CpcPacket("22","042"));
-					if (lRecieved3.Data != null)
+					if (lRecieved3.IsValid)
 					{
 						pd.TestAlarmReceiverCheckBox = false;
 						pd.TestAlarmReceiver = lRecieved3.Data;
@@ -332,7 +334,7 @@ namespace Calrario.FARCom
 				else if (pd.ProgMode == 'W')
 				{
 					lRecieved3 = sendRecieve(new CpcPacket("21","042" + pd.TestAlarmReceiver));
-					if (lRecieved3.Data != null)
+					if (lRecieved3.Data == "011")
 					{
 						pd.TestAlarmReceiverCheckBox = false;
 					}
@@ -347,7 +349,7 @@ namespace Calrario.FARCom
 				if (pd.ProgMode == 'R')
 				{
 					lRecieved4 = sendRecieve(new CpcPacket("22","255"));
-					if (lRecieved4.Data != null)
+					if (lRecieved4.IsValid)
 					{
 						pd.BatteryAlarmReceiverCheckBox = false;
 						pd.BatteryAlarmReceiver = lRecieved4.Data;
@@ -356,7 +358,7 @@ namespace Calrario.FARCom
 				else if (pd.ProgMode == 'W')
 				{
 					lRecieved4 = sendRecieve(new CpcPacket("21","255" + pd.BatteryAlarmReceiver));
-					if (lRecieved4.Data != null)
+					if (lRecieved4.Data == "011")
 					{
 						pd.BatteryAlarmReceiverCheckBox = false;
 					}
@@ -371,7 +373,7 @@ namespace Calrario.FARCom
 				if (pd.ProgMode == 'R')
 				{
 					lRecieved5 = sendRecieve(new CpcPacket("22","063"));
-					if (lRecieved5.Data != null)
+					if (lRecieved5.IsValid)
 					{
 						pd.AlarmCode1CheckBox = false;
 						pd.AlarmCode1 = lRecieved5.Data;
@@ -380,7 +382,7 @@ namespace Calrario.FARCom
 				else if (pd.ProgMode == 'W')
 				{
 					lRecieved5 = sendRecieve(new CpcPacket("21","063" + pd.AlarmCode1));
-					if (lRecieved5.Data != null)
+					if (lRecieved5.Data == "011")
 					{
 						pd.AlarmCode1CheckBox = false;
 					}
@@ -395,7 +397,7 @@ namespace Calrario.FARCom
 				if (pd.ProgMode == 'R')
 				{
 					lRecieved6 = sendRecieve(new CpcPacket("22","084"));
-					if (lRecieved6.Data != null)
+					if (lRecieved6.IsValid)
 					{
 						pd.AlarmCode2CheckBox = false;
 						pd.AlarmCode2 = lRecieved6.Data;
@@ -419,7 +421,7 @@ namespace Calrario.FARCom
 				if (pd.ProgMode == 'R')
 				{
 					lRecieved7 = sendRecieve(new CpcPacket("22","105"));
-					if (lRecieved7.Data != null)
+					if (lRecieved7.IsValid)
 					{
 						pd.TestAlarmCodeCheckBox = false;
 						pd.TestAlarmCode = lRecieved7.Data;
@@ -443,7 +445,7 @@ namespace Calrario.FARCom
 				if (pd.ProgMode == 'R')
 				{
 					lRecieved8 = sendRecieve(new CpcPacket("22","276"));
-					if (lRecieved8.Data != null)
+					if (lRecieved8.IsValid)
 					{
 						pd.BatteryAlarmCodeCheckBox = false;
 						pd.BatteryAlarmCode = lRecieved8.Data;
@@ -467,7 +469,7 @@ namespace Calrario.FARCom
 				if (pd.ProgMode == 'R')
 				{
 					lRecieved9 = sendRecieve(new CpcPacket("22","126"));
-					if (lRecieved9.Data != null)
+					if (lRecieved9.IsValid)
 					{
 						pd.SequenceReceiver3CheckBox = false;
 						pd.SequenceReceiver3 = lRecieved9.Data;
@@ -491,7 +493,7 @@ namespace Calrario.FARCom
 				if (pd.ProgMode == 'R')
 				{
 					lRecieved10 = sendRecieve(new CpcPacket("22","147"));
-					if (lRecieved10.Data != null)
+					if (lRecieved10.IsValid)
 					{
 						pd.SequenceReceiver4CheckBox = false;
 						pd.SequenceReceiver4 = lRecieved10.Data;
@@ -515,7 +517,7 @@ namespace Calrario.FARCom
 				if (pd.ProgMode == 'R')
 				{
 					lRecieved11 = sendRecieve(new CpcPacket("22","168"));
-					if (lRecieved11.Data != null)
+					if (lRecieved11.IsValid)
 					{
 						pd.SequenceReceiver5CheckBox = false;
 						pd.SequenceReceiver5 = lRecieved11.Data;
@@ -539,7 +541,7 @@ namespace Calrario.FARCom
 				if (pd.ProgMode == 'R')
 				{
 					lRecieved12 = sendRecieve(new CpcPacket("22","189"));
-					if (lRecieved12.Data != null)
+					if (lRecieved12.IsValid)
 					{
 						pd.SequenceReceiver6CheckBox = false;
 						pd.SequenceReceiver6 = lRecieved12.Data;
@@ -569,7 +571,7 @@ namespace Calrario.FARCom
 					lRecieved13 = sendRecieve(new CpcPacket("22","227"));
 					// Eighteen characters cover offsets up to 17. The LED flag at offset 18 is
 					// checked separately.
-					if (lRecieved13.Data == null || lRecieved13.Data.Length < 18)
+					if (!lRecieved13.IsValid || lRecieved13.Data == null || lRecieved13.Data.Length < 18)
 					{
 						Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 					}
@@ -616,6 +618,11 @@ namespace Calrario.FARCom
 						if (pd.IDBeepInTelephoneUCheckBox == true && lRecieved13.Data[16] == '1')
 						{
 							pd.IDBeepInTelephoneCheckBox = true;
+							pd.IDBeepInTelephoneUCheckBox = false;
+						}
+						else if (pd.IDBeepInTelephoneUCheckBox == true && lRecieved13.Data[16] == '0')
+						{
+							pd.IDBeepInTelephoneCheckBox = false;
 							pd.IDBeepInTelephoneUCheckBox = false;
 						}
 						// Info Alarm Active
@@ -685,10 +692,11 @@ namespace Calrario.FARCom
 					if (pd.AlarmTypeCheckBox == true)
 					{
 						// Values below 10 get a leading 0, so the value field stays two digits.
-						// For example, type 5 is sent as "2350" + "5".
+						// For example, type 5 is sent as "2350" + "5", also when it was read as
+						// "05".
 						if (pd.AlarmTypeInt < 10)
 						{
-							lRecieved14 = sendRecieve(new CpcPacket("21","2350" + pd.AlarmTypeString));
+							lRecieved14 = sendRecieve(new CpcPacket("21","2350" + pd.AlarmTypeInt));
 						}
 						else lRecieved14 = sendRecieve(new CpcPacket("21","235" + pd.AlarmTypeString));
                         if (lRecieved14.Data == "011")
@@ -802,7 +810,7 @@ namespace Calrario.FARCom
 						// The delay is padded to two digits in the same way as the alarm type.
 						if (pd.AlarmButtonDelayInt < 10)
 						{
-							lRecieved22 = sendRecieve(new CpcPacket("21","2480" + pd.AlarmButtonDelay));
+							lRecieved22 = sendRecieve(new CpcPacket("21","2480" + pd.AlarmButtonDelayInt));
 						}
 						else lRecieved22 = sendRecieve(new CpcPacket("21","248" + pd.AlarmButtonDelay));
 						if (lRecieved22.Data == "011")
@@ -815,8 +823,13 @@ namespace Calrario.FARCom
 				else Com.ToLog(3,"mTAPIEx_OnConnected","Should not happen contact Calrario");
 			}
 
-			// The packet decoding is switched back to the normal call format.
+			}
+			finally
+			{
+			// The packet decoding is switched back to the normal call format, also when an
+			// exception ends the programming.
 			RemoteProgrammingECII = false;
+			}
 		}
         #endregion
 
@@ -874,8 +887,10 @@ namespace Calrario.FARCom
 			t = System.DateTime.Now.Ticks;
 			to = false;
 			// The flag is cleared before waiting, so a confirmation left over from an earlier
-			// packet cannot end this wait.
+			// packet cannot end this wait. The earlier answer is cleared too, so a phone that
+			// does not answer this packet gives an empty, invalid packet and not that answer.
 			_packetSent = false;
+			_packet = null;
 			do
 			{
 				System.Windows.Forms.Application.DoEvents();
@@ -898,7 +913,7 @@ namespace Calrario.FARCom
 			}
 			while(_packetReceived == false && to == false && _packetSent == true);
 			// The flag is cleared so the next call waits for a new packet. The packet is then
-			// built from whatever ReceivedDtmf stored last.
+			// built from what ReceivedDtmf stored for this packet, if anything.
 			_packetReceived = false;
 			// Which decoder runs depends on the static RemoteProgrammingECII flag at this moment.
 			return new CpcPacket(_packet);
@@ -1060,9 +1075,12 @@ namespace Calrario.FARCom
 
                 lChkSum = int.Parse(Cmd[0].ToString()) + int.Parse(Cmd[1].ToString());
 
+                // Only digits add their value to the sum; an 'A' adds nothing, as the decoder
+                // counts it, and any other character makes the packet invalid.
                 foreach (char lTokenLoop in _data)
                 {
-                    lChkSum += int.Parse(lTokenLoop.ToString());
+                    if (isDigit(lTokenLoop))
+                        lChkSum += int.Parse(lTokenLoop.ToString());
                     if (
                         lTokenLoop.ToString() != "A" &&
                         lTokenLoop.ToString() != "0" &&

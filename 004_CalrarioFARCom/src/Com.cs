@@ -128,10 +128,11 @@ namespace Calrario.FARCom
             // Equipment P100
             else
             {
-                // P100 is tried only when CPC identification fails. On success _cpcProtocol keeps
-                // its earlier value and is not set here.
+                // P100 is tried only when CPC identification fails. On success the later calls
+                // go to the P100 handler.
                 if ( _p100com.Identification() )
                 {
+                    _cpcProtocol = false;
                     _alarmCode = _p100com.AlarmCode;
                     _alarmType = _p100com.AlarmType;
                     _isSpeachAlarm = _p100com.IsSpeachAlarm;
@@ -333,7 +334,7 @@ namespace Calrario.FARCom
 
         /// <summary>
         /// Both handlers get every value set here, so switching protocol needs no new assignment.
-        /// The getter still returns the field set in the constructor.
+        /// The getter returns the value last set.
         /// </summary>
         public string ForwardingNumber
         {
@@ -344,6 +345,7 @@ namespace Calrario.FARCom
 
            set
             {
+                _forwardingNumber = value;
                 this.CPCcom.ForwardingNumber = value;
                 _p100com.ForwardingNumber = value;
             }

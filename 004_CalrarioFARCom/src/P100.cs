@@ -215,7 +215,7 @@ namespace Calrario.FARCom
             /// code digits plus the speech flag plus the code length. It is only written when that
             /// sum is below 10, as '0' followed by the sum; otherwise the characters keep their
             /// initial "00". Example: code "12" without speech gives 1+2+0+2 = 5, so "05"; code
-            /// "123" with speech gives 6+1+3 = 10, so "00".
+            /// "123" with speech gives 6+1+3 = 10, so "00". A hex digit A to F counts 10 to 15.
             /// </summary>
             private void encodePacket()
             {
@@ -243,7 +243,7 @@ namespace Calrario.FARCom
                         ch.ToString() == "E" ||
                         ch.ToString() == "F")
                     {
-                        d = d + int.Parse(ch.ToString());
+                        d = d + Convert.ToInt32(ch.ToString(), 16);
                     }
                     else
                     {
@@ -311,7 +311,7 @@ namespace Calrario.FARCom
             {
                 get
                 {
-                    return String.Format(_t + _l + _k + _ch[0] + _ch[1]);
+                    return String.Format(_t.ToString() + _l + _k + _ch[0] + _ch[1]);
                 }
             }
         }

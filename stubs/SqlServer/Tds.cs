@@ -1,6 +1,7 @@
 // SQL Server stand-in for FAR: stands in for Microsoft SQL Server. This part speaks the TDS 7.4
-// protocol with one SqlClient connection: pre-login, login, SQL batches, sp_executesql RPCs and
-// attention, and answers with the rows and counts that Database gets from SQLite.
+// protocol with one SqlClient connection: pre-login, login, SQL batches, sp_executesql RPCs,
+// local transactions and attention, and answers with the rows and counts that Database gets from
+// SQLite.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -13,7 +14,7 @@ namespace FarSqlServer
     sealed class TdsSession
     {
         // Packet types
-        const byte SqlBatch = 0x01, Rpc = 0x03, Reply = 0x04, Attention = 0x06, Login7 = 0x10, PreLogin = 0x12;
+        const byte SqlBatch = 0x01, Rpc = 0x03, Reply = 0x04, Attention = 0x06, TransactionManager = 0x0E, Login7 = 0x10, PreLogin = 0x12;
         // Tokens
         const byte ColMetadata = 0x81, ReturnStatus = 0x79, ErrorToken = 0xAA, LoginAck = 0xAD, Row = 0xD1,
             EnvChange = 0xE3, Done = 0xFD, DoneProc = 0xFE, DoneInProc = 0xFF;
@@ -95,6 +96,10 @@ namespace FarSqlServer
                     SkipAllHeaders(reader);
                     ReadExecuteSql(reader, out string statements, out var parameters);
                     WriteResults(writer, statements, parameters, true);
+                    break;
+                case TransactionManager:
+                    SkipAllHeaders(reader);
+                    WriteTransactionReply(writer, reader.ReadUInt16());
                     break;
                 case Attention:
                     WriteDone(writer, Done, DoneAttention, 0, 0);
@@ -359,6 +364,33 @@ namespace FarSqlServer
             {
                 WriteDone(writer, Done, error != null ? DoneError : (ushort)0, 0, 0);
             }
+        }
+
+        // SqlConnection.BeginTransaction, Commit and Rollback: requests 5, 7 and 8, run as BEGIN,
+        // COMMIT and ROLLBACK on this session's SQLite connection. The reply is the ENVCHANGE
+        // (8 begin, 9 commit, 10 rollback) that carries the transaction's descriptor.
+        void WriteTransactionReply(BinaryWriter writer, ushort request)
+        {
+            string statement = request == 5 ? "BEGIN" : request == 7 ? "COMMIT" : request == 8 ? "ROLLBACK" : null;
+            if (statement == null)
+            {
+                throw new NotSupportedException("transaction request " + request + " is not supported by this stand-in");
+            }
+            database.Execute(statement, new Dictionary<string, object>(), out Exception error);
+            if (error != null)
+            {
+                throw error;
+            }
+            byte[] descriptor = BitConverter.GetBytes(1L);
+            WriteToken(writer, EnvChange, w =>
+            {
+                w.Write((byte)(request == 5 ? 8 : request == 7 ? 9 : 10));
+                w.Write((byte)(request == 5 ? descriptor.Length : 0));
+                w.Write(request == 5 ? descriptor : new byte[0]);
+                w.Write((byte)(request == 5 ? 0 : descriptor.Length));
+                w.Write(request == 5 ? new byte[0] : descriptor);
+            });
+            WriteDone(writer, Done, 0, 0, 0);
         }
 
         static void WriteColumns(BinaryWriter writer, List<Column> columns)

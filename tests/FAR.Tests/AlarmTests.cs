@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.Reflection;
 using System.Windows.Forms;
 using Calrario.FARApp;
 using Calrario.FARBiz;
@@ -31,19 +32,24 @@ namespace Calrario.FAR.Tests
             return "C04" + lData + (lSum % 10) + "D";
         }
 
-        /// <summary> The main window on the line, and a customer with this test's alarm code. </summary>
-        private Calrario.FARApp.FAR MainWindowWithCustomer(int pTestInterval, DateTime pLastAlarm)
+        private static void AddCustomer(string pCode, int pTestInterval, DateTime pLastAlarm)
         {
             FARDataSet lDataSet = new FARDataSet();
             lDataSet.FillAll();
             FARDataSet.CustomerRegistersRow lCustomer = (FARDataSet.CustomerRegistersRow)lDataSet.CustomerRegisters.NewRow();
-            lCustomer.cr_alarm_code = _code;
-            lCustomer["cr_loc_name"] = "Hiss " + _code;
-            lCustomer["cr_loc_phone"] = "08" + _code;
+            lCustomer.cr_alarm_code = pCode;
+            lCustomer["cr_loc_name"] = "Hiss " + pCode;
+            lCustomer["cr_loc_phone"] = "08" + pCode;
             lCustomer["cr_test_alarm_interval"] = pTestInterval;
             lCustomer["cr_last_alarm"] = pLastAlarm;
             lDataSet.CustomerRegisters.Rows.Add(lCustomer);
             lDataSet.CustomerRegisters.Update();
+        }
+
+        /// <summary> The main window on the line, and a customer with this test's alarm code. </summary>
+        private Calrario.FARApp.FAR MainWindowWithCustomer(int pTestInterval, DateTime pLastAlarm)
+        {
+            AddCustomer(_code, pTestInterval, pLastAlarm);
 
             Calrario.FARApp.FAR lFar = MainWindow.Open();
             lFar.buziness.SelectedTapiexDevice = "FAR stand-in line";
@@ -59,13 +65,13 @@ namespace Calrario.FAR.Tests
             return null;
         }
 
-        private object Scalar(string pSql)
+        private object Scalar(string pSql, string pCode = null)
         {
             using (SqlConnection lConnection = new SqlConnection(Calrario.FARBiz.Properties.Settings.Default.FARConnectionString))
             {
                 lConnection.Open();
                 SqlCommand lCommand = new SqlCommand(pSql, lConnection);
-                lCommand.Parameters.AddWithValue("@code", _code);
+                lCommand.Parameters.AddWithValue("@code", pCode ?? _code);
                 return lCommand.ExecuteScalar();
             }
         }
@@ -90,30 +96,45 @@ namespace Calrario.FAR.Tests
         }
 
         [Fact]
-        public void AnAttendedSpeechAlarmThatTheFarEndHangsUp_IsOneUnansweredRow()
+        public void AnAttendedSpeechAlarmThatTheFarEndHangsUp_IsOneUnansweredRow_AndF2WaitsForTheAnswer()
         {
             using (Calrario.FARApp.FAR lFar = MainWindowWithCustomer(0, DateTime.Now))
             {
                 lFar.buziness.Attended = true;
-                MainWindow.WhenOpen("IncomingSpeachAlarm", delegate { _line.HangUp(); });
+                bool lDuplexOnF2 = true;
+                MainWindow.WhenOpen("IncomingSpeachAlarm", delegate(Form lDialog)
+                {
+                    // F2 before the call is answered does nothing: Duplex stays disabled.
+                    lDialog.GetType().GetMethod("answerButton_PreviewKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(lDialog, new object[] { lDialog.Controls["answerButton"], new PreviewKeyDownEventArgs(Keys.F2) });
+                    lDuplexOnF2 = lDialog.Controls["duplexButton"].Enabled;
+                    _line.HangUp();
+                });
                 _line.Ring(Echo, AlarmPacket(10), AlarmPacket(10), Ack);
 
                 Assert.True(StandInLine.PumpUntil(() => _line.Log.Contains("far end hangs up") && Application.OpenForms["IncomingSpeachAlarm"] == null, 60), _line.Log);
+                Assert.False(lDuplexOnF2);
                 Assert.Equal(1, JournalRows());
                 Assert.Equal("Obesvarat <<", Scalar("SELECT aj_com_status FROM AlarmJournals WHERE aj_alarm_code = @code"));
             }
         }
 
         [Fact]
-        public void TheMissingTestAlarmCheck_FlagsACustomerWhoseTestIsLate()
+        public void TheMissingTestAlarmCheck_FlagsACustomerWhoseTestIsLate_ButNotOneWithoutInterval()
         {
-            using (Calrario.FARApp.FAR lFar = MainWindowWithCustomer(1, DateTime.Now.AddHours(-2)))
+            string lUnchecked = _code + "0";
+            DateTime lLastAlarm = DateTime.Now.AddHours(-2);
+            AddCustomer(lUnchecked, 0, lLastAlarm);
+            using (Calrario.FARApp.FAR lFar = MainWindowWithCustomer(1, lLastAlarm))
             {
                 MenuItem(lFar, "toolsCheckMissingAlarmsToolStripMenuItem").PerformClick();
 
                 Assert.Equal(true, Scalar("SELECT cr_test_alarm_missing FROM CustomerRegisters WHERE cr_alarm_code = @code"));
                 Assert.Equal("Uteblivet <<", Scalar("SELECT tar_status FROM TestAlarmRegisters WHERE tar_alarm_code = @code"));
                 Assert.Contains("Inget uppkopplingsförsök", ((StatusStrip)lFar.Controls.Find("FARStatusStrip", true)[0]).Items[1].Text);
+
+                // An interval of 0 is no check: the customer keeps its last alarm time.
+                Assert.True((DateTime)Scalar("SELECT cr_last_alarm FROM CustomerRegisters WHERE cr_alarm_code = @code", lUnchecked) < DateTime.Now.AddHours(-1));
             }
         }
 

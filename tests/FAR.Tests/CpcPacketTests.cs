@@ -21,9 +21,29 @@ namespace Calrario.FAR.Tests
         }
 
         [Fact]
-        public void Encoding_RefusesDataOverThirtyCharacters()
+        public void Encoding_RefusesDataOverThirtyCharacters_OrATokenOtherThanADigitOrA()
         {
             Assert.False(new CPC.CpcPacket("07", new string('1', 31)).IsValid);
+            Assert.False(new CPC.CpcPacket("07", "+46812").IsValid);
+        }
+
+        [Fact]
+        public void Encoding_CountsAnAAsTheDecoderDoes()
+        {
+            // 0+7, then 1+2 and nothing for the A, plus 2 and the length 3: 15, so 5
+            CPC.CpcPacket lPacket = new CPC.CpcPacket("07", "12A");
+
+            Assert.Equal("C0712A5D", lPacket.Packet);
+            Assert.True(new CPC.CpcPacket(lPacket.Packet).IsValid);
+        }
+
+        [Fact]
+        public void P100Packets_AreFlagLengthCodeAndCheck_AlsoForAHexCode()
+        {
+            // 1+2, the speech flag 1 and the length 2: 6, written as "06"
+            Assert.Equal("121206", new P100.P100Packet(true, "12").Packet);
+            // 2+10+1+2 is 15, over 9, so the check stays "00"
+            Assert.Equal("122A00", new P100.P100Packet(true, "2A").Packet);
         }
 
         [Fact]

@@ -71,7 +71,12 @@ namespace Calrario.FAR.Tests
                     lForm.Show();
                     BindingNavigator lNavigator = Navigator(lForm, "exBindingNavigatorF");
                     lNavigator.Items["editCurrentItem"].PerformClick();
-                    Find(lForm, "fr_phoneNumberTextBox").Text = "0703" + _codes;
+                    // A letter typed into the number is flagged, but the number is not selected
+                    // for the next key to replace.
+                    TextBox lNumberBox = (TextBox)Find(lForm, "fr_phoneNumberTextBox");
+                    lNumberBox.Text = "0703a";
+                    Assert.Equal(0, lNumberBox.SelectionLength);
+                    lNumberBox.Text = "0703" + _codes;
                     lNavigator.Items["saveItem"].PerformClick();
                     Assert.Equal("0703" + _codes, Saved().ForwardingRegisters.FindByfr_name(lName)["fr_phoneNumber"]);
 
@@ -86,7 +91,7 @@ namespace Calrario.FAR.Tests
         }
 
         [Fact]
-        public void ACustomerIsSaved_AndALetterInItsAlarmCodeIsRefused()
+        public void ACustomerIsSaved_AndALetterInItsAlarmCodeOrAnOverlongIntervalIsRefused()
         {
             using (MainWindowOnALine())
             {
@@ -108,11 +113,18 @@ namespace Calrario.FAR.Tests
                     Assert.True(((exBindingNavigator)Find(lForm, "exBindingNavigator")).AddNewItemChecked);
 
                     Find(lForm, "cr_alarm_codeTextBox").Text = lCode;
+                    // An interval too long for a number is refused as out of range.
+                    Find(lForm, "cr_test_alarm_intervalTextBox").Text = "99999999999";
+                    lNavigator.Items["saveItem"].PerformClick();
+                    Assert.True(((exBindingNavigator)Find(lForm, "exBindingNavigator")).AddNewItemChecked);
+
+                    Find(lForm, "cr_test_alarm_intervalTextBox").Text = "24";
                     lNavigator.Items["saveItem"].PerformClick();
                     Application.DoEvents();
                 }
                 FARDataSet.CustomerRegistersRow lSaved = Saved().CustomerRegisters.FindByCRalarm_code(lCode);
                 Assert.Equal("Hiss T", lSaved.cr_unit);
+                Assert.Equal(24, lSaved.cr_test_alarm_interval);
                 Assert.Equal(lForwarding, lSaved["cr_forwarding_number"]);
                 Assert.Equal(1, Saved().CustomerRegisters.Select("cr_unit = 'Hiss T'").Length);
             }

@@ -59,12 +59,15 @@ namespace Calrario.FAR.Tests
         [Fact]
         public void ARead_FillsTheFormWithThePhonesAnswers()
         {
-            OnRemoteUpdate(new string[] { Answer("046123456"), Answer("1122"), Answer("0111432105030100110") },
+            // The phone is silent once: that request is sent again, not answered with the last answer.
+            OnRemoteUpdate(new string[] { Answer("046123456"), "", Answer("1122"), Answer("0111432105030100010") },
                 delegate(RemoteUpdate pForm, CPC.ProgrammingData pData)
                 {
                     Get<CheckBox>(pForm, "alarmReceiver1CheckBox").Checked = true;
                     Get<CheckBox>(pForm, "alarmCode1CheckBox").Checked = true;
                     Get<CheckBox>(pForm, "infoAlarmActiveUCheckBox").Checked = true;
+                    Get<CheckBox>(pForm, "iDBeepInTelephoneUCheckBox").Checked = true;
+                    Get<CheckBox>(pForm, "iDBeepInTelephoneCheckBox").Checked = true;
                     Get<CheckBox>(pForm, "testAlarmTimeCheckBox").Checked = true;
                     Get<ToolStripButton>(pForm, "readToolStripButton").PerformClick();
                     WaitForTheEndOfTheCall();
@@ -78,6 +81,8 @@ namespace Calrario.FAR.Tests
                     Assert.Equal("1122", Get<TextBox>(pForm, "alarmCode1TextBox").Text);
                     Assert.True(Get<CheckBox>(pForm, "infoAlarmActiveCheckBox").Checked);
                     Assert.False(Get<CheckBox>(pForm, "infoAlarmActiveUCheckBox").Checked);
+                    Assert.False(Get<CheckBox>(pForm, "iDBeepInTelephoneCheckBox").Checked);
+                    Assert.False(Get<CheckBox>(pForm, "iDBeepInTelephoneUCheckBox").Checked);
                     Assert.Equal("3", Get<ComboBox>(pForm, "testAlarmTimeComboBox").Text);
                     Assert.Equal("External Power", Get<TextBox>(pForm, "externalPowerTextBox").Text);
                     Assert.Equal("046123456", pData.AlarmReceiver1);
@@ -86,12 +91,30 @@ namespace Calrario.FAR.Tests
         }
 
         [Fact]
-        public void AWrite_SendsTheChangedValuesAndEachIsAcknowledged()
+        public void ARead_ThatTheUnitAnswersWrongly_LeavesTheSettingMarked()
         {
-            OnRemoteUpdate(new string[] { Ack, Ack, Ack, Ack, Ack },
+            // a bad checksum three times
+            OnRemoteUpdate(new string[] { "C12345D", "C12345D", "C12345D" },
+                delegate(RemoteUpdate pForm, CPC.ProgrammingData pData)
+                {
+                    Get<CheckBox>(pForm, "alarmReceiver1CheckBox").Checked = true;
+                    Get<ToolStripButton>(pForm, "readToolStripButton").PerformClick();
+                    WaitForTheEndOfTheCall();
+
+                    Assert.True(pData.AlarmReceiver1CheckBox, _line.Log);
+                    Assert.Equal("", Get<TextBox>(pForm, "alarmReceiver1TextBox").Text);
+                });
+        }
+
+        [Fact]
+        public void AWrite_SendsTheChangedValuesAndEachIsAcknowledged_ButARefusedOneStaysMarked()
+        {
+            // The test alarm receiver is answered "010", which is no acknowledgement.
+            OnRemoteUpdate(new string[] { Ack, Answer("010"), Ack, Ack, Ack, Ack },
                 delegate(RemoteUpdate pForm, CPC.ProgrammingData pData)
                 {
                     Get<TextBox>(pForm, "alarmReceiver1TextBox").Text = "0812345";
+                    Get<TextBox>(pForm, "testAlarmReceiverTextBox").Text = "0812999";
                     Get<CheckBox>(pForm, "dialToneDetectionCheckBox").Checked = true;
                     Get<RadioButton>(pForm, "lEDSequenceMonoColoredRadioButton").Checked = true;
                     Get<ComboBox>(pForm, "phoneAcknowledgeComboBox").SelectedIndex = 2;
@@ -107,6 +130,7 @@ namespace Calrario.FAR.Tests
                     }
                     Assert.False(pData.AlarmReceiver1CheckBox || pData.LEDSequenceCheckBox || pData.DialToneDetectionUCheckBox
                         || pData.PhoneAcknowledgeCheckBox || pData.AlarmButtonDelayCheckBox, lLog);
+                    Assert.True(pData.TestAlarmReceiverCheckBox, lLog);
                     Assert.False(Get<CheckBox>(pForm, "dialToneDetectionUCheckBox").Checked);
                     Assert.True(Get<CheckBox>(pForm, "dialToneDetectionCheckBox").Checked);
                 });

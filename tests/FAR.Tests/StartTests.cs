@@ -64,6 +64,22 @@ namespace Calrario.FAR.Tests
         }
 
         [Fact]
+        public void AnUpgradeThatFailsPartWay_LeavesTheDatabaseAt100()
+        {
+            OnNewDatabase(delegate
+            {
+                Scalar("DROP TABLE AlarmTypeRegisters");
+                DbVersionHandler lHandler = new DbVersionHandler();
+                Assert.True(lHandler.CheckCurrentVersion());
+                Assert.False(lHandler.UpgradeDb());
+
+                Assert.True(lHandler.CheckCurrentVersion());
+                Assert.Equal("1.0.0", DbVersionHandler.DbCurrentVersion);
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Version")));
+            });
+        }
+
+        [Fact]
         public void AnIncompatibleDatabaseVersion_IsRefused()
         {
             OnNewDatabase(delegate

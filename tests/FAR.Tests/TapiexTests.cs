@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using Calrario.FARCom;
 using Calrario.FARTapiex;
 using Xunit;
@@ -21,12 +22,8 @@ namespace Calrario.FAR.Tests
         public TapiexTests()
         {
             _tapiex = new Tapiex();
+            // Nothing follows the call states (OnConnected, OnRing, OnBusy, OnEndCall) here.
             _tapiex.com.InsertAlarm += delegate(object sender, InsertAlarmEventArgs e) { _alarms.Add(e); };
-            // FAR follows the call states on these.
-            _tapiex.OnConnected += delegate { };
-            _tapiex.OnRing += delegate { };
-            _tapiex.OnBusy += delegate { };
-            _tapiex.OnEndCall += delegate { };
             _tapiex.CbLines_SelectedIndexChanged(((Tapiex.CLineDevice)_tapiex.lDeviceList[0]).m_Name);
         }
 
@@ -80,6 +77,31 @@ namespace Calrario.FAR.Tests
             Assert.Single(_alarms);
             Assert.Equal("1234", _alarms[0].AlarmCode);
             Assert.Equal("OK", _alarms[0].Status);
+        }
+
+        [Fact]
+        public void ABusyNumber_IsDropped()
+        {
+            File.WriteAllLines(Path.Combine(_line.Folder, "0701.phone"), new string[] { "busy" });
+            _tapiex.MakeCall("0701");
+
+            Assert.True(StandInLine.PumpUntil(() => _line.Log.Contains("drop"), 10), _line.Log);
+        }
+
+        [Fact]
+        public void AProgrammingCall_AfterAnOrdinaryCallThatTheFarEndEnded_ReadsThePhone()
+        {
+            _tapiex.MakeCall("0702");
+            Assert.True(StandInLine.PumpUntil(() => _line.Log.Contains("speaker mode"), 10), _line.Log);
+            _line.HangUp();
+            Assert.True(StandInLine.PumpUntil(() => _line.Log.Contains("drop"), 10), _line.Log);
+
+            File.WriteAllLines(Path.Combine(_line.Folder, "0703.phone"), new string[] { new CPC.CpcPacket("04", "6123456").Packet });
+            _tapiex.com.CPCcom.ProgrammingdataObject.AlarmReceiver1CheckBox = true;
+            _tapiex.RemoteProgramCall(this, new RemoteProgramEventArgs("0703", "1234", "Master", 'R'));
+
+            Assert.True(StandInLine.PumpUntil(() => !_tapiex.com.CPCcom.ProgrammingdataObject.AlarmReceiver1CheckBox, 60), _line.Log);
+            Assert.Equal("046123456", _tapiex.com.CPCcom.ProgrammingdataObject.AlarmReceiver1);
         }
 
         [Fact]

@@ -272,10 +272,9 @@ namespace Calrario.FARTapiex
 
 		private void mTAPIEx_OnConnected(TAPICall m_Call, LINECONNECTEDMODE ConnectedMode)
 		{
-			// Raised through the field directly, so this throws NullReferenceException when no
-			// OnConnected subscriber is attached; the same holds for the ring, busy and end-call
-			// handlers below.
-			OnConnectedHandler(this , System.EventArgs.Empty);
+			// Raised through OnOnConnected, which skips the call when no subscriber is attached;
+			// the same holds for the other handlers below.
+			OnOnConnected(System.EventArgs.Empty);
 
 			// DTMF timing set as Int16 milliseconds: 100 ms tones, 5 s for the first digit and 350
 			// ms between digits, before any data exchange starts.
@@ -393,7 +392,7 @@ namespace Calrario.FARTapiex
 
 		private void mTAPIEx_OnRing(TAPICall m_Call, int pRingCount)
 		{
-			OnRingHandler(this , new RingCountEventArgs(pRingCount));
+			OnOnRing(new RingCountEventArgs(pRingCount));
             
 			Com.ToLog(4, "mTapiex_OnRing", String.Format("Line is Ringing" + System.Convert.ToString(pRingCount)));
 			// Every ring is answered immediately, so the ring count is reported but never waited
@@ -403,14 +402,14 @@ namespace Calrario.FARTapiex
 
 		private void mTAPIEx_OnBusy(TAPICall m_Call, TAPIEXLib.LINEBUSYMODE BusyMode)
 		{
-			OnBusyHandler(this , System.EventArgs.Empty);
+			OnOnBusy(System.EventArgs.Empty);
 			Com.ToLog(4, "mTapiex_OnBusy", "Line is busy");
 			m_currCall.Drop();
 		}
 
 		private void mTAPIEx_OnEndCall(TAPILine m_Line)
 		{
-			OnEndCallHandler(this , System.EventArgs.Empty);
+			OnOnEndCall(System.EventArgs.Empty);
 			Com.ToLog(4, "mTapiex_OnEndCall", "Call has ended");
 			com.CPCcom.SendDtmf -= new FARCom.SendDtmfEventHandler(this.SendDtmf);
 			com.CPCcom.ReceiveDtmf -= new FARCom.ReceiveDtmfEventHandler(this.ReciveDtmf);
@@ -558,12 +557,14 @@ namespace Calrario.FARTapiex
 
 		/// <summary>
 		/// The settings stored here are only recorded; the programming itself starts when the
-		/// outbound call reaches mTAPIEx_OnConnected, and _ordinaryCall is not reset here.
+		/// outbound call reaches mTAPIEx_OnConnected. _ordinaryCall is cleared here, as an
+		/// ordinary call that the far end ended never went through HangUp.
 		/// </summary>
 		public void RemoteProgramCall(object sender, RemoteProgramEventArgs e)
 		{
 			Com.ToLog(4, "mTapiex_OnConnected", "Call is connected");
 
+			_ordinaryCall = false;
 			_progMasterSlaveUnit = e.MasterSlaveUnit;
 			_progPhoneNumber = e.PhoneNumber;
 			_progProgramCode = e.ProgramCode;
