@@ -20,20 +20,28 @@ namespace Calrario.FAR.Tests
             return lFar;
         }
 
-        /// <summary> Acts on a modal dialog once it is open, from inside its message loop. </summary>
-        public static void WhenOpen(string pForm, Action<Form> pAction)
+        /// <summary>
+        /// Acts on a modal dialog, named by its Name or its class's (Mono's file dialogs have no
+        /// Name), once it is open, from inside its message loop. Stopping the timer returned
+        /// gives up the wait.
+        /// </summary>
+        public static Timer WhenOpen(string pForm, Action<Form> pAction)
         {
             Timer lTimer = new Timer();
             lTimer.Interval = 100;
             lTimer.Tick += delegate
             {
                 Form lDialog = Application.OpenForms[pForm];
+                foreach (Form lOpen in Application.OpenForms)
+                    if (lOpen.GetType().Name == pForm)
+                        lDialog = lOpen;
                 if (lDialog == null)
                     return;
                 lTimer.Stop();
                 pAction(lDialog);
             };
             lTimer.Start();
+            return lTimer;
         }
     }
 }

@@ -91,6 +91,29 @@ namespace Calrario.FAR.Tests
         }
 
         [Fact]
+        public void ASettingsFileWithItsElementsSideBySide_IsLoadedWhole()
+        {
+            OnRemoteUpdate(new string[0], delegate(RemoteUpdate pForm, CPC.ProgrammingData pData)
+            {
+                File.WriteAllText(Path.Combine(_line.Folder, "compact.xml"), "<?xml version=\"1.0\"?><RemoteProgramming>"
+                    + "<AlarmReceiver1>0812345</AlarmReceiver1><AlarmReceiver2>0823456</AlarmReceiver2>"
+                    + "<AlarmCode1>1111</AlarmCode1><AlarmType>12</AlarmType></RemoteProgramming>");
+                OpenFileDialog lDialog = Get<OpenFileDialog>(pForm, "updateOpenFileDialog");
+                lDialog.InitialDirectory = _line.Folder;
+                lDialog.FileName = "compact.xml";
+                MainWindow.WhenOpen("DialogForm", delegate(Form lOpen) { lOpen.AcceptButton.PerformClick(); });
+                Timer lErrorBox = MainWindow.WhenOpen("MessageBoxForm", delegate(Form lBox) { lBox.Close(); });
+                Get<ToolStripButton>(pForm, "loadToolStripButton").PerformClick();
+                lErrorBox.Stop();
+
+                Assert.Equal("0812345", Get<TextBox>(pForm, "alarmReceiver1TextBox").Text);
+                Assert.Equal("0823456", Get<TextBox>(pForm, "alarmReceiver2TextBox").Text);
+                Assert.Equal("1111", Get<TextBox>(pForm, "alarmCode1TextBox").Text);
+                Assert.Equal(12, Get<NumericUpDown>(pForm, "alarmTypeNumericUpDown").Value);
+            });
+        }
+
+        [Fact]
         public void ARead_ThatTheUnitAnswersWrongly_LeavesTheSettingMarked()
         {
             // a bad checksum three times
