@@ -381,14 +381,18 @@ namespace FarSqlServer
             {
                 throw error;
             }
-            byte[] descriptor = BitConverter.GetBytes(1L);
+            // New value, then old value, each a length and its bytes: the descriptor is new on
+            // begin and old on commit and rollback.
+            byte[] descriptor = BitConverter.GetBytes(1L), none = new byte[0];
+            byte[][] values = request == 5 ? new[] { descriptor, none } : new[] { none, descriptor };
             WriteToken(writer, EnvChange, w =>
             {
                 w.Write((byte)(request == 5 ? 8 : request == 7 ? 9 : 10));
-                w.Write((byte)(request == 5 ? descriptor.Length : 0));
-                w.Write(request == 5 ? descriptor : new byte[0]);
-                w.Write((byte)(request == 5 ? 0 : descriptor.Length));
-                w.Write(request == 5 ? new byte[0] : descriptor);
+                foreach (byte[] value in values)
+                {
+                    w.Write((byte)value.Length);
+                    w.Write(value);
+                }
             });
             WriteDone(writer, Done, 0, 0, 0);
         }
