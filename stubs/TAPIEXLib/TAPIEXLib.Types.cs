@@ -1,5 +1,5 @@
 // Stand-in for the rest of the TAPIEx interop (TAPIEXLib): the interfaces, enums and event
-// delegates that 001_TAPIEXLib/src/TAPIEXLib.cs and Calrario.FARTapiex.Tapiex use and that file
+// delegates that TAPIEXLib/src/TAPIEXLib.cs and Calrario.FARTapiex.Tapiex use and that file
 // lacks, with only the members they call. The control itself is TAPIExCtl in TAPIExCtl.cs.
 
 namespace TAPIEXLib
