@@ -163,11 +163,11 @@ namespace Calrario.FARApp
         {
             if (hit.Type == DataGridViewHitTestType.None)
             {
-                editCustomerX(sender, e);
+                editCustomerByAlarmCode(sender, e);
             }
             else
             {
-                editCustomerX(this.customerRegisterDataGridView[0, this.hit.RowIndex].Value, e);
+                editCustomerByAlarmCode(this.customerRegisterDataGridView[0, this.hit.RowIndex].Value, e);
             }
         }
 
@@ -844,7 +844,7 @@ namespace Calrario.FARApp
                 if (this.hit.Type == DataGridViewHitTestType.Cell ||
                     this.hit.Type == DataGridViewHitTestType.RowHeader)
                 {
-                    alarmFormX(this.alarmJournalDataGridView[1, this.hit.RowIndex].Value, e);
+                    showAlarm(this.alarmJournalDataGridView[1, this.hit.RowIndex].Value, e);
                 }
                 else if (this.hit.Type == DataGridViewHitTestType.None)
                 {

@@ -252,8 +252,8 @@ namespace Calrario.FARApp
                 // column headers, would give -1.
                 if (hit.Type == DataGridViewHitTestType.Cell || hit.Type == DataGridViewHitTestType.RowHeader)
                 {
-                    // Column 1 of the journal row supplies the value passed to alarmFormX.
-                    alarmFormX(alarmJournalDataGridView[1, hit.RowIndex].Value, e);
+                    // Column 1 of the journal row supplies the value passed to showAlarm.
+                    showAlarm(alarmJournalDataGridView[1, hit.RowIndex].Value, e);
                 }
                 else
                 {
@@ -562,7 +562,7 @@ namespace Calrario.FARApp
         private void editForwardingNumbersToolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
             // Relies on hit still holding the row from the right-click that opened this menu.
-            editForwardingNumberX(forwardingNumbersDataGridView[1, hit.RowIndex].Value, e);
+            editForwardingNumberByPhone(forwardingNumbersDataGridView[1, hit.RowIndex].Value, e);
 
         }
 
@@ -574,7 +574,7 @@ namespace Calrario.FARApp
         private void editCustomerToolStripMenuItem2_Click(object sender, System.EventArgs e)
         {
             // Reads column 0, the alarm code, of the customer grid at the row index stored in hit.
-            editCustomerX(customerRegisterDataGridView[0, hit.RowIndex].Value, e);
+            editCustomerByAlarmCode(customerRegisterDataGridView[0, hit.RowIndex].Value, e);
 
         }
 
@@ -588,7 +588,7 @@ namespace Calrario.FARApp
             // Column 2 of the battery alarm grid is the alarm code of the row under the last hit.
             if (hit.Type == DataGridViewHitTestType.Cell || hit.Type == DataGridViewHitTestType.RowHeader)
             {
-                editCustomerX(batteryAlarmDataGridView[2, hit.RowIndex].Value, e);
+                editCustomerByAlarmCode(batteryAlarmDataGridView[2, hit.RowIndex].Value, e);
             }
         }
 
@@ -597,7 +597,7 @@ namespace Calrario.FARApp
             // Column 2 of the test alarm grid is the alarm code of the row under the last hit.
             if (hit.Type == DataGridViewHitTestType.Cell || hit.Type == DataGridViewHitTestType.RowHeader)
             {
-                editCustomerX(testAlarmDataGridView[2, hit.RowIndex].Value, e);
+                editCustomerByAlarmCode(testAlarmDataGridView[2, hit.RowIndex].Value, e);
             }
         }
         #endregion
@@ -669,8 +669,8 @@ namespace Calrario.FARApp
             {
                 if (hit.Type == DataGridViewHitTestType.Cell || hit.Type == DataGridViewHitTestType.RowHeader)
                 {
-                    // Column 2 of the battery alarm grid is the alarm code passed to editCustomerX.
-                    editCustomerX(batteryAlarmDataGridView[2, hit.RowIndex].Value, e);
+                    // Column 2 of the battery alarm grid is the alarm code passed to editCustomerByAlarmCode.
+                    editCustomerByAlarmCode(batteryAlarmDataGridView[2, hit.RowIndex].Value, e);
                 }
                 else
                 {
@@ -690,7 +690,7 @@ namespace Calrario.FARApp
 
                 if (hit.Type == DataGridViewHitTestType.Cell || hit.Type == DataGridViewHitTestType.RowHeader)
                 {
-                    editCustomerX(testAlarmDataGridView[2, hit.RowIndex].Value, e);
+                    editCustomerByAlarmCode(testAlarmDataGridView[2, hit.RowIndex].Value, e);
                 }
                 else
                 {
@@ -710,7 +710,7 @@ namespace Calrario.FARApp
             {
                 if (hit.Type == DataGridViewHitTestType.Cell || hit.Type == DataGridViewHitTestType.RowHeader)
                 {
-                    editCustomerX(activeBatteryAlarmDataGridView[1, hit.RowIndex].Value, e);
+                    editCustomerByAlarmCode(activeBatteryAlarmDataGridView[1, hit.RowIndex].Value, e);
                 }
                 else
                 {
@@ -729,7 +729,7 @@ namespace Calrario.FARApp
             {
                 if (hit.Type == DataGridViewHitTestType.Cell || hit.Type == DataGridViewHitTestType.RowHeader)
                 {
-                    editCustomerX(missingTestAlarmdataGridView[1, hit.RowIndex].Value, e);
+                    editCustomerByAlarmCode(missingTestAlarmdataGridView[1, hit.RowIndex].Value, e);
                 }
                 else
                 {

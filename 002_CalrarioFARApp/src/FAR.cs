@@ -580,7 +580,7 @@ namespace Calrario.FARApp
 
                         // Column 0 of the customer grid is passed as the customer key. If the
                         // columns are reordered, the customer form receives a different value.
-                        editCustomerX(customerRegisterDataGridView[0, hit.RowIndex].Value, e);
+                        editCustomerByAlarmCode(customerRegisterDataGridView[0, hit.RowIndex].Value, e);
                         break;
                     // Double-clicking outside a cell or row header, such as on a column header,
                     // shows an error instead of opening the editor.
@@ -609,7 +609,7 @@ namespace Calrario.FARApp
 						
 						// Here the key is read from column 1, not column 0, so it depends on the
 						// column order of the forwarding grid.
-						editForwardingNumberX(forwardingNumbersDataGridView[1, hit.RowIndex].Value, e);
+						editForwardingNumberByPhone(forwardingNumbersDataGridView[1, hit.RowIndex].Value, e);
 						break;
 					default:
                         MessageBox.Show(Properties.Resources.ErrorC, Properties.Resources.application, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -675,10 +675,10 @@ namespace Calrario.FARApp
         /// FuctionBlock alarmCall
         /// Processing and completion of a received alarm
         /// </summary>
-        private void alarmFormX(object sender, EventArgs e)
+        private void showAlarm(object pAj_id_pk, EventArgs e)
         {
             //Graphical user interface for the alarm processing form
-            Alarm AlarmForm = new Alarm(sender);
+            Alarm AlarmForm = new Alarm(pAj_id_pk);
             
             // The alarm form is modal, so the journal refresh and reload below run only after the
             // operator closes it.
@@ -723,9 +723,9 @@ namespace Calrario.FARApp
         /// <summary>
         /// User wnt to edit a Customer
         /// </summary>
-        private void editCustomerX(object sender, EventArgs e)
+        private void editCustomerByAlarmCode(object pCr_alarm_code, EventArgs e)
         {
-            // This is the same forwarding-number guard as in editCustomer, but here sender carries
+            // This is the same forwarding-number guard as in editCustomer, but here pCr_alarm_code carries
             // the customer key from the grid.
             if (fARDataSet.ForwardingRegisters.Rows.Count == 0)
             {
@@ -737,7 +737,7 @@ namespace Calrario.FARApp
             }
 
             // Editing of the customer
-            Customer CustomerForm = new Customer(sender);
+            Customer CustomerForm = new Customer(pCr_alarm_code);
             CustomerForm.ShowDialog();
 
             // update the tableadapter CustomerRegisterTableAdapter
@@ -762,10 +762,10 @@ namespace Calrario.FARApp
         /// <summary>
         /// User wnt to edit a forwardingnumber
         /// </summary>
-        private void editForwardingNumberX(object sender, EventArgs e)
+        private void editForwardingNumberByPhone(object pFr_phoneNumber, EventArgs e)
         {
             // open the form for editing forwardingnumber
-            Forwarding ForwardingForm = new Forwarding(sender);
+            Forwarding ForwardingForm = new Forwarding(pFr_phoneNumber);
             ForwardingForm.ShowDialog();
 
             // update the tableadapter for the forwardingnumbers

@@ -38,13 +38,13 @@ namespace Calrario.FARApp
         /// <summary>
         /// Forwarding form with current forward number.
         /// </summary>
-        /// <param name="pForwardingName"></param>
-        public Forwarding(Object pForwardingName)
+        /// <param name="pFr_phoneNumber"></param>
+        public Forwarding(Object pFr_phoneNumber)
             : this()
         {
             // The chained this() has already filled the dataset, so the navigator can position on
             // the given value, which is converted with ToString.
-            exBindingNavigatorF.Position = pForwardingName.ToString();
+            exBindingNavigatorF.Position = pFr_phoneNumber.ToString();
         }
 
         /// <summary>
