@@ -107,16 +107,16 @@ namespace Calrario.FARApp
                 // InsertAlarm changes CustomerRegisters rows while this loop runs over the same
                 // table. Any failure in the loop is swallowed by the outer catch, and the
                 // status-bar time below is still updated.
-                foreach (FARDataSet.CustomerRegistersRow ss in this.fARDataSet.CustomerRegisters)
+                foreach (FARDataSet.CustomerRegistersRow customer in this.fARDataSet.CustomerRegisters)
                 {
                     try
                     {
                         // An interval of 0 switches the check off for that customer, as case 27
                         // in InsertAlarm has it, so no type 27 is raised and the customer's
                         // last-alarm time is kept.
-                        if (ss.cr_test_alarm_interval != 0 && DateTime.Now > ss.cr_last_alarm.AddHours(ss.cr_test_alarm_interval))
+                        if (customer.cr_test_alarm_interval != 0 && DateTime.Now > customer.cr_last_alarm.AddHours(customer.cr_test_alarm_interval))
                         {
-                            InsertAlarm(this, new InsertAlarmEventArgs(27, ss.cr_alarm_code.ToString(), DateTime.Now, Properties.Resources.statusMissing));
+                            InsertAlarm(this, new InsertAlarmEventArgs(27, customer.cr_alarm_code.ToString(), DateTime.Now, Properties.Resources.statusMissing));
                         }
                     }
                     catch
@@ -124,7 +124,7 @@ namespace Calrario.FARApp
                         // When reading or handling a row fails, for example on a null last-alarm
                         // value, the customer's last-alarm time is set to now. That restarts its
                         // interval, so the same row is not retried on every tick.
-                        this.fARDataSet.CustomerRegisters.FindByCRalarm_code(ss.cr_alarm_code).cr_last_alarm = DateTime.Now;
+                        this.fARDataSet.CustomerRegisters.FindByCRalarm_code(customer.cr_alarm_code).cr_last_alarm = DateTime.Now;
                         this.Validate();
                         this.customerRegistersBindingSource.EndEdit();
                         this.fARDataSet.CustomerRegisters.Update();

@@ -492,7 +492,7 @@ namespace Calrario.FARApp
 
 
 
-    #region 
+    #region Remote programming
         /// <summary>
         /// RemoteProgram(string pPhone)
         /// </summary>
@@ -506,7 +506,7 @@ namespace Calrario.FARApp
         }
         #endregion
 
-        #region
+        #region Phone line events
         private void OutgoingCallConnected(object sender, EventArgs e)
         {
         }
@@ -529,7 +529,7 @@ namespace Calrario.FARApp
         private void FAR_Ring(object Sender, RingCountEventArgs e)
         {
             // The ring count is appended after a space to the localized ring text.
-            this.FARStatusToolStripStatusLabel.Text = String.Format(Properties.Resources.farRingSig+" "+e.RingCount.ToString()); 
+            this.FARStatusToolStripStatusLabel.Text = Properties.Resources.farRingSig+" "+e.RingCount.ToString(); 
         }
 
         /// <summary>
@@ -623,7 +623,7 @@ namespace Calrario.FARApp
         #endregion
         #endregion
 
-        #region dofficial commands
+        #region Remote programming button
 
         private void toolStripButton1_Click(object sender, EventArgs e)
         {

@@ -55,17 +55,15 @@ namespace Calrario.FARApp
                 // so a mismatch can be identified.
                 if (!dbVerH.DbUpgradeAllowed())
                 {
-                    MessageBox.Show(Resources.incompatibleVersions + "\nApp: " + dbVerH.AssemblyVersion + " DBv: " + DbVersionHandler.DbCurrentVersion + "", Resources.application, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(Resources.incompatibleVersions + "\nApp: " + dbVerH.AssemblyVersion + " DBv: " + DbVersionHandler.DbCurrentVersion, Resources.application, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
 
-                #region CheckpointOne
                 if (!dbVerH.UpgradeDb())
                 {
-                    MessageBox.Show(Resources.failedDBUpgrade + "\nDBv: " + DbVersionHandler.DbCurrentVersion + "", Resources.application, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(Resources.failedDBUpgrade + "\nDBv: " + DbVersionHandler.DbCurrentVersion, Resources.application, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
-                #endregion
             }
 
             //Initiate Thread used to show splashcreen. 
