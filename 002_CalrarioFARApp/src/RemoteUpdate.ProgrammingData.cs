@@ -14,39 +14,39 @@ namespace Calrario.FARApp
         /// </summary>
         private void ledSequenceCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.LEDSequenceCheckBox = this.ledSequenceCheckBox.Checked;        
-            ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.LEDSequence = LEDSequenceRadioButton;
+            parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.LEDSequenceCheckBox = this.ledSequenceCheckBox.Checked;        
+            parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.LEDSequence = LEDSequenceRadioButton;
         }
         private void dialToneDetectionUCheckBox_CheckedChanged(object Sender, EventArgs e)
         {
-            ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.DialToneDetectionUCheckBox = this.dialToneDetectionUCheckBox.Checked;        
+            parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.DialToneDetectionUCheckBox = this.dialToneDetectionUCheckBox.Checked;        
         }       
         private void iDBeepInTelephoneUCheckBox_CheckedChanged(object Sender, EventArgs e)
         {
-            ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.IDBeepInTelephoneUCheckBox = this.iDBeepInTelephoneUCheckBox.Checked;
+            parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.IDBeepInTelephoneUCheckBox = this.iDBeepInTelephoneUCheckBox.Checked;
         }
         private void infoAlarmActiveUCheckBox_CheckedChanged(object Sender, EventArgs e)
         {
-            ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.InfoAlarmActiveUCheckBox = this.infoAlarmActiveUCheckBox.Checked;        
+            parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.InfoAlarmActiveUCheckBox = this.infoAlarmActiveUCheckBox.Checked;        
         }
         private void newProgramCodeCheckBox_CheckedChanged(object Sender, EventArgs e)
         {
-            ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.NewProgrammingCodeCheckBox = this.newProgramCodeCheckBox.Checked;        
+            parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.NewProgrammingCodeCheckBox = this.newProgramCodeCheckBox.Checked;        
         }
         private void phoneAcknowledgeCheckBox_CheckedChanged(object Sender, EventArgs e)
         {
-            ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.PhoneAcknowledgeCheckBox = this.phoneAcknowledgeCheckBox.Checked;
-            ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.PhoneAcknowledeComboBox = this.phoneAcknowledgeComboBox;
+            parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.PhoneAcknowledgeCheckBox = this.phoneAcknowledgeCheckBox.Checked;
+            parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.PhoneAcknowledeComboBox = this.phoneAcknowledgeComboBox;
         }
         private void testAlarmTimeCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.TestAlarmTimeCheckBox = this.testAlarmTimeCheckBox.Checked;        
-            ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.TestAlarmTime = this.testAlarmTimeComboBox;
+            parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.TestAlarmTimeCheckBox = this.testAlarmTimeCheckBox.Checked;        
+            parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.TestAlarmTime = this.testAlarmTimeComboBox;
         }
         private void alarmButtonDelayCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmButtonDelayCheckBox = this.alarmButtonDelayCheckBox.Checked;        
-            ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmButtonDelayInt = (int)this.alarmButtonDelayNumericUpDown.Value;
+            parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmButtonDelayCheckBox = this.alarmButtonDelayCheckBox.Checked;        
+            parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmButtonDelayInt = (int)this.alarmButtonDelayNumericUpDown.Value;
         }
 
 
@@ -141,7 +141,7 @@ namespace Calrario.FARApp
             // The ring count is appended after the resource text and a space. For example, a third
             // ring adds the farRingSig text, a space, then "3". Any braces in the resource text
             // would be read by string.Format as placeholders.
-            RemoteUpdateToolStripStatusLabel.Text = RemoteUpdateToolStripStatusLabel.Text + string.Format(@FARApp.Properties.Resources.farRingSig + " " + "{0}", e.RingCount);
+            RemoteUpdateToolStripStatusLabel.Text = RemoteUpdateToolStripStatusLabel.Text + string.Format(FARApp.Properties.Resources.farRingSig + " " + "{0}", e.RingCount);
         }
 
         private void RemoteUpdate_Busy(object sender, EventArgs e)
@@ -156,20 +156,20 @@ namespace Calrario.FARApp
 
         private void RemoteUpdate_FormClosed(object sender, FormClosedEventArgs e)
         {
-            ((FAR)parent).buziness.Tapiex.OnConnected -= new OnConnectedEventHandler(RemoteUpdate_Connected);
-            ((FAR)parent).buziness.Tapiex.OnRing -= new OnRingEventHandler(RemoteUpdate_Ring);
-            ((FAR)parent).buziness.Tapiex.OnBusy -= new OnBusyEventHandler(RemoteUpdate_Busy);
-            ((FAR)parent).buziness.Tapiex.OnEndCall -= new OnEndCallEventHandler(RemoteUpdate_EndCall);
+            parent.buziness.Tapiex.OnConnected -= new OnConnectedEventHandler(RemoteUpdate_Connected);
+            parent.buziness.Tapiex.OnRing -= new OnRingEventHandler(RemoteUpdate_Ring);
+            parent.buziness.Tapiex.OnBusy -= new OnBusyEventHandler(RemoteUpdate_Busy);
+            parent.buziness.Tapiex.OnEndCall -= new OnEndCallEventHandler(RemoteUpdate_EndCall);
             // A new programming data object leaves this form's handlers behind with the old one,
             // and the next form starts with nothing marked.
-            ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject = new CPC.ProgrammingData();
+            parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject = new CPC.ProgrammingData();
         }
 
         private void Firmware_Change(object sender, EventArgs e)
         {
             // The box is filled from the programming data first because the switch below reads the
             // box text, not the data object.
-            firmwareTextBox.Text = ((FAR)parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.Firmware;
+            firmwareTextBox.Text = parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.Firmware;
                            
             switch (firmwareTextBox.Text)
             {

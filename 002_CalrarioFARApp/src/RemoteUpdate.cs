@@ -17,7 +17,7 @@ namespace Calrario.FARApp
     /// </summary>
     public partial class RemoteUpdate : Form
     {
-        private Form parent;
+        private FAR parent;
 
         /// <summary>
         /// Constructor.
@@ -101,7 +101,7 @@ namespace Calrario.FARApp
 
         private void remoteProgramCall(char pReadWrite)
         {
-            ((FAR)parent).buziness.Tapiex.RemoteProgramCall(this, new RemoteProgramEventArgs(
+            parent.buziness.Tapiex.RemoteProgramCall(this, new RemoteProgramEventArgs(
                 TelephoneNumber, programmingCodeTextBox.Text, MasterSlaveUnit, pReadWrite));
         }
 
@@ -113,12 +113,12 @@ namespace Calrario.FARApp
             // CheckOnClick has already turned Checked over when Click comes.
             if (CallToolStripButton.Checked)
             {
-                ((FAR)parent).buziness.Tapiex.MakeCall(TelephoneNumber);
+                parent.buziness.Tapiex.MakeCall(TelephoneNumber);
                 CallToolStripButton.ToolTipText = Resources.remoteDiscCall;
             }
             else
             {
-                ((FAR)parent).buziness.Tapiex.HangUp();
+                parent.buziness.Tapiex.HangUp();
                 CallToolStripButton.ToolTipText = Resources.remoteMakeCall + " " + TelephoneNumber;
             }
         }
@@ -598,7 +598,7 @@ namespace Calrario.FARApp
         /// </summary>
         private void alarmReceiver1CheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmReceiver1CheckBox = this.alarmReceiver1CheckBox.Checked;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmReceiver1CheckBox = this.alarmReceiver1CheckBox.Checked;
             if (alarmReceiver1CheckBox.Checked == false)
             {
                 // Clearing the text raises TextChanged, which leaves the box unchecked because the
@@ -608,7 +608,7 @@ namespace Calrario.FARApp
         }
         private void alarmReceiver2CheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmReceiver2CheckBox = this.alarmReceiver2CheckBox.Checked;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmReceiver2CheckBox = this.alarmReceiver2CheckBox.Checked;
             if (alarmReceiver2CheckBox.Checked == false)
             {
                 this.alarmReceiver2TextBox.Text = null;
@@ -616,7 +616,7 @@ namespace Calrario.FARApp
         }
         private void testAlarmReceiverCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.TestAlarmReceiverCheckBox = this.testAlarmReceiverCheckBox.Checked;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.TestAlarmReceiverCheckBox = this.testAlarmReceiverCheckBox.Checked;
             if (testAlarmReceiverCheckBox.Checked == false)
             {
                 this.testAlarmReceiverTextBox.Text = null;
@@ -624,7 +624,7 @@ namespace Calrario.FARApp
         }
         private void batteryAlarmReceiverCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.BatteryAlarmReceiverCheckBox = this.batteryAlarmReceiverCheckBox.Checked;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.BatteryAlarmReceiverCheckBox = this.batteryAlarmReceiverCheckBox.Checked;
             if (batteryAlarmReceiverCheckBox.Checked == false)
             {
                 this.batteryAlarmReceiverTextBox.Text = null;
@@ -632,7 +632,7 @@ namespace Calrario.FARApp
         }
         private void alarmCode1CheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmCode1CheckBox = this.alarmCode1CheckBox.Checked;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmCode1CheckBox = this.alarmCode1CheckBox.Checked;
             if (alarmCode1CheckBox.Checked == false)
             {
                 this.alarmCode1TextBox.Text = null;
@@ -640,7 +640,7 @@ namespace Calrario.FARApp
         }
         private void alarmCode2CheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmCode2CheckBox = this.alarmCode2CheckBox.Checked;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmCode2CheckBox = this.alarmCode2CheckBox.Checked;
             if (alarmCode2CheckBox.Checked == false)
             {
                 this.alarmCode2TextBox.Text = null;
@@ -648,7 +648,7 @@ namespace Calrario.FARApp
         }
         private void testAlarmCodeCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.TestAlarmCodeCheckBox = this.testAlarmCodeCheckBox.Checked;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.TestAlarmCodeCheckBox = this.testAlarmCodeCheckBox.Checked;
             if (testAlarmCodeCheckBox.Checked == false)
             {
                 this.testAlarmCodeTextBox.Text = null;
@@ -656,7 +656,7 @@ namespace Calrario.FARApp
         }
         private void batteryAlarmCodeCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.BatteryAlarmCodeCheckBox = this.batteryAlarmCodeCheckBox.Checked;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.BatteryAlarmCodeCheckBox = this.batteryAlarmCodeCheckBox.Checked;
             if (batteryAlarmCodeCheckBox.Checked == false)
             {
                 this.batteryAlarmCodeTextBox.Text = null;
@@ -664,7 +664,7 @@ namespace Calrario.FARApp
         }
         private void sequenceReceiver3CheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver3CheckBox = this.sequenceReceiver3CheckBox.Checked;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver3CheckBox = this.sequenceReceiver3CheckBox.Checked;
             if (sequenceReceiver3CheckBox.Checked == false)
             {
                 this.sequenceReceiver3TextBox.Text = null;
@@ -672,7 +672,7 @@ namespace Calrario.FARApp
         }
         private void sequenceReceiver4CheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver4CheckBox = this.sequenceReceiver4CheckBox.Checked;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver4CheckBox = this.sequenceReceiver4CheckBox.Checked;
             if (sequenceReceiver4CheckBox.Checked == false)
             {
                 this.sequenceReceiver4TextBox.Text = null;
@@ -680,7 +680,7 @@ namespace Calrario.FARApp
         }
         private void sequenceReceiver5CheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver5CheckBox = this.sequenceReceiver5CheckBox.Checked;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver5CheckBox = this.sequenceReceiver5CheckBox.Checked;
             if (sequenceReceiver5CheckBox.Checked == false)
             {
                 this.sequenceReceiver5TextBox.Text = null;
@@ -688,7 +688,7 @@ namespace Calrario.FARApp
         }
         private void sequenceReceiver6CheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver6CheckBox = this.sequenceReceiver6CheckBox.Checked;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver6CheckBox = this.sequenceReceiver6CheckBox.Checked;
             if (sequenceReceiver6CheckBox.Checked == false)
             {
                 this.sequenceReceiver6TextBox.Text = null;
@@ -696,7 +696,7 @@ namespace Calrario.FARApp
         }
         private void alarmTypeCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmTypeCheckBox = this.alarmTypeCheckBox.Checked;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmTypeCheckBox = this.alarmTypeCheckBox.Checked;
             if (alarmTypeCheckBox.Checked == false)
             {
                 // Unchecking resets the alarm type to 0, the value that is not written.
@@ -770,7 +770,7 @@ namespace Calrario.FARApp
             if (this.alarmReceiver1TextBox.TextLength != 0)
                 this.alarmReceiver1CheckBox.Checked = true;
             else this.alarmReceiver1CheckBox.Checked = false;
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmReceiver1 = this.alarmReceiver1TextBox.Text;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmReceiver1 = this.alarmReceiver1TextBox.Text;
         }
 
         private void AlarmReceiver2TextBox_TextChanged(object sender, EventArgs e)
@@ -787,7 +787,7 @@ namespace Calrario.FARApp
             if (this.alarmReceiver2TextBox.TextLength != 0)
                 this.alarmReceiver2CheckBox.Checked = true;
             else this.alarmReceiver2CheckBox.Checked = false;
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmReceiver2 = this.alarmReceiver2TextBox.Text;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmReceiver2 = this.alarmReceiver2TextBox.Text;
         }
 
         private void TestAlarmReceiverTextBox_TextChanged(object sender, EventArgs e)
@@ -804,7 +804,7 @@ namespace Calrario.FARApp
             if (this.testAlarmReceiverTextBox.TextLength != 0)
                 this.testAlarmReceiverCheckBox.Checked = true;
             else this.testAlarmReceiverCheckBox.Checked = false;
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.TestAlarmReceiver = this.testAlarmReceiverTextBox.Text;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.TestAlarmReceiver = this.testAlarmReceiverTextBox.Text;
         }
 
         private void batteryAlarmReveiverTextBox_TextChanged(object sender, EventArgs e)
@@ -821,7 +821,7 @@ namespace Calrario.FARApp
             if (this.batteryAlarmReceiverTextBox.TextLength != 0)
                 this.batteryAlarmReceiverCheckBox.Checked = true;
             else this.batteryAlarmReceiverCheckBox.Checked = false;
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.BatteryAlarmReceiver = this.batteryAlarmReceiverTextBox.Text;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.BatteryAlarmReceiver = this.batteryAlarmReceiverTextBox.Text;
         }
 
         private void AlarmCode1TextBox_TextChanged(object sender, EventArgs e)
@@ -842,7 +842,7 @@ namespace Calrario.FARApp
         if (this.alarmCode1TextBox.TextLength != 0)
             this.alarmCode1CheckBox.Checked = true;
         else this.alarmCode1CheckBox.Checked = false;
-        ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmCode1 = this.alarmCode1TextBox.Text;
+        this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmCode1 = this.alarmCode1TextBox.Text;
         }
 
         private void AlarmCode2TextBox_TextChanged(object sender, EventArgs e)
@@ -859,7 +859,7 @@ namespace Calrario.FARApp
         if (this.alarmCode2TextBox.TextLength != 0)
             this.alarmCode2CheckBox.Checked = true;
         else this.alarmCode2CheckBox.Checked = false;
-        ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmCode2 = this.alarmCode2TextBox.Text;
+        this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmCode2 = this.alarmCode2TextBox.Text;
         }
 
         private void TestAlarmCodeTextBox_TextChanged(object sender, EventArgs e)
@@ -876,7 +876,7 @@ namespace Calrario.FARApp
             if (this.testAlarmCodeTextBox.TextLength != 0)
                 this.testAlarmCodeCheckBox.Checked = true;
             else this.testAlarmCodeCheckBox.Checked = false;
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.TestAlarmCode = this.testAlarmCodeTextBox.Text;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.TestAlarmCode = this.testAlarmCodeTextBox.Text;
         }
 
         private void batteryAlarmCodeTextBox_TextChanged(object sender, EventArgs e)
@@ -893,7 +893,7 @@ namespace Calrario.FARApp
             if (this.batteryAlarmCodeTextBox.TextLength != 0)
                 this.batteryAlarmCodeCheckBox.Checked = true;
             else this.batteryAlarmCodeCheckBox.Checked = false;
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.BatteryAlarmCode = this.batteryAlarmCodeTextBox.Text;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.BatteryAlarmCode = this.batteryAlarmCodeTextBox.Text;
         }
 
         private void SequenceReceiver3TextBox_TextChanged(object sender, EventArgs e)
@@ -910,7 +910,7 @@ namespace Calrario.FARApp
             if (this.sequenceReceiver3TextBox.TextLength != 0)
                 this.sequenceReceiver3CheckBox.Checked = true;
             else this.sequenceReceiver3CheckBox.Checked = false;
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver3 = this.sequenceReceiver3TextBox.Text;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver3 = this.sequenceReceiver3TextBox.Text;
         }
 
         private void SequenceReceiver4TextBox_TextChanged(object sender, EventArgs e)
@@ -927,7 +927,7 @@ namespace Calrario.FARApp
             if (this.sequenceReceiver4TextBox.TextLength != 0)
                 this.sequenceReceiver4CheckBox.Checked = true;
             else this.sequenceReceiver4CheckBox.Checked = false;
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver4 = this.sequenceReceiver4TextBox.Text;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver4 = this.sequenceReceiver4TextBox.Text;
         }
 
         private void SequenceReceiver5TextBox_TextChanged(object sender, EventArgs e)
@@ -944,7 +944,7 @@ namespace Calrario.FARApp
             if (this.sequenceReceiver5TextBox.TextLength != 0)
                 this.sequenceReceiver5CheckBox.Checked = true;
             else this.sequenceReceiver5CheckBox.Checked = false;
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver5 = this.sequenceReceiver5TextBox.Text;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver5 = this.sequenceReceiver5TextBox.Text;
         }
 
         private void SequenceReceiver6TextBox_TextChanged(object sender, EventArgs e)
@@ -961,7 +961,7 @@ namespace Calrario.FARApp
             if (this.sequenceReceiver6TextBox.TextLength != 0)
                 this.sequenceReceiver6CheckBox.Checked = true;
             else this.sequenceReceiver6CheckBox.Checked = false;
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver6 = this.sequenceReceiver6TextBox.Text;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.SequenceReceiver6 = this.sequenceReceiver6TextBox.Text;
         }
 
         private void AlarmTypeNumericUpDown_ValueChanged(object sender, EventArgs e)
@@ -970,7 +970,7 @@ namespace Calrario.FARApp
             if (alarmTypeNumericUpDown.Value != 0)
                 this.alarmTypeCheckBox.Checked = true;
             else this.alarmTypeCheckBox.Checked = false;
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmTypeInt = (int)alarmTypeNumericUpDown.Value;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmTypeInt = (int)alarmTypeNumericUpDown.Value;
         }
 
         /// <summary>
@@ -980,13 +980,13 @@ namespace Calrario.FARApp
         private void twoColoredRadioButton_CheckedChanged(object sender, EventArgs e)
         {
             this.ledSequenceCheckBox.Checked = true;
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.LEDSequence = LEDSequenceRadioButton;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.LEDSequence = LEDSequenceRadioButton;
         }
 
         private void monoColoredRadioButton_CheckedChanged(object sender, EventArgs e)
         {
             this.ledSequenceCheckBox.Checked = true;
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.LEDSequence = LEDSequenceRadioButton;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.LEDSequence = LEDSequenceRadioButton;
         }
 
         /// <summary>
@@ -995,19 +995,19 @@ namespace Calrario.FARApp
         private void dialToneDetectionCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             this.dialToneDetectionUCheckBox.Checked = true;
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.DialToneDetectionCheckBox = this.dialToneDetectionCheckBox.Checked;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.DialToneDetectionCheckBox = this.dialToneDetectionCheckBox.Checked;
         }
 
         private void iDBeepInTelephoneCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             this.iDBeepInTelephoneUCheckBox.Checked = true;
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.IDBeepInTelephoneCheckBox = this.iDBeepInTelephoneCheckBox.Checked;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.IDBeepInTelephoneCheckBox = this.iDBeepInTelephoneCheckBox.Checked;
         }
 
         private void infoAlarmActiveCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             this.infoAlarmActiveUCheckBox.Checked = true;
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.InfoAlarmActiveCheckBox = this.infoAlarmActiveCheckBox.Checked;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.InfoAlarmActiveCheckBox = this.infoAlarmActiveCheckBox.Checked;
         }
 
         private void newProgrammingCodeTextBox_TextChanged(object sender, EventArgs e)
@@ -1026,7 +1026,7 @@ namespace Calrario.FARApp
                 // writing; the Validating handler unmarks it again when blank.
                 newProgramCodeCheckBox.Checked = true;
             }
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.NewProgrammingCode = this.newProgrammingCodeTextBox.Text;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.NewProgrammingCode = this.newProgrammingCodeTextBox.Text;
         }
 
         /// <summary>
@@ -1050,7 +1050,7 @@ namespace Calrario.FARApp
         private void alarmButtonDelayNumericUpDown_ValueChanged(object sender, EventArgs e)
         {
             this.alarmButtonDelayCheckBox.Checked = true;
-            ((FAR)this.parent).buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmButtonDelayInt = (int)this.alarmButtonDelayNumericUpDown.Value;
+            this.parent.buziness.Tapiex.com.CPCcom.ProgrammingdataObject.AlarmButtonDelayInt = (int)this.alarmButtonDelayNumericUpDown.Value;
         }
 
     }
