@@ -24,9 +24,7 @@ namespace Calrario.FARApp
         /// </summary>
         private string GetString(SqlDataReader objRS, string col)
         {
-            int colPos;
-            colPos = objRS.GetOrdinal(col);
-            return GetString(objRS, colPos);
+            return GetString(objRS, objRS.GetOrdinal(col));
         }
         /// <summary>
         /// Hämta strängen från resultetetet
@@ -46,9 +44,7 @@ namespace Calrario.FARApp
         /// </summary>
         private DateTime GetDate(SqlDataReader objRS, string col)
         {
-            int colPos;
-            colPos = objRS.GetOrdinal(col);
-            return GetDate(objRS, colPos);
+            return GetDate(objRS, objRS.GetOrdinal(col));
         }
         /// <summary>
         /// Hämta datumet från resultetetet
@@ -69,9 +65,7 @@ namespace Calrario.FARApp
         /// </summary>
         private bool GetBool(SqlDataReader objRS, string col)
         {
-            int colPos;
-            colPos = objRS.GetOrdinal(col);
-            return GetBool(objRS, colPos);
+            return GetBool(objRS, objRS.GetOrdinal(col));
         }
         /// <summary>
         /// Hämta boolen från resultetetet

@@ -724,9 +724,9 @@ namespace Calrario.FARApp
             else
             {
                 e.HasMorePages = false;
-                // After the last page the reader is rebuilt from printStrArray, so the next print
+                // After the last page the reader is rebuilt from printText, so the next print
                 // job starts from the beginning.
-                this.myReader = new StringReader(printStrArray);
+                this.myReader = new StringReader(printText);
             }
         }
 

@@ -41,7 +41,7 @@ namespace Calrario.FARApp
         public Buziness buziness;
         private StringReader myReader;
         public static FAR mainForm;
-        public string printStrArray = "";
+        public string printText = "";
 
         private System.ComponentModel.IContainer components;
         private FARDataSet fARDataSet;
@@ -304,10 +304,10 @@ namespace Calrario.FARApp
             // Show the form for print formating.
             if (p.ShowDialog() == DialogResult.OK)
             {
-                // The reader is built from printStrArray after PrintForm returns OK, so it holds
+                // The reader is built from printText after PrintForm returns OK, so it holds
                 // the text that dialog prepared. The page handler of printDocument is expected to
                 // read from myReader, which is why it is assigned before the preview is shown.
-                myReader = new StringReader(printStrArray);
+                myReader = new StringReader(printText);
 
                 printPreviewDialog.Document = printDocument;
                 printPreviewDialog.ShowDialog();
@@ -328,7 +328,7 @@ namespace Calrario.FARApp
                 // The reader must exist before Print is called, because printing pulls its lines
                 // from myReader. It is built even when the print dialog is cancelled and then
                 // disposed unused.
-                myReader = new StringReader(printStrArray);
+                myReader = new StringReader(printText);
 
                 // This sets the preview document, not the print dialog's document. Printing goes
                 // through printDocument directly, so the print dialog only lets the user confirm.

@@ -173,13 +173,13 @@ namespace Calrario.FARApp
         {
             // Only the form's direct children are visited, and only TextBoxes and ComboBoxes are
             // changed. Controls nested in containers keep their state.
-            foreach (Control i in this.Controls)
+            foreach (Control control in this.Controls)
             {
-                if (i is TextBox)
-                    ((TextBox)i).ReadOnly = false;
+                if (control is TextBox)
+                    ((TextBox)control).ReadOnly = false;
 
-                if (i is ComboBox)
-                    ((ComboBox)i).Enabled = true;
+                if (control is ComboBox)
+                    ((ComboBox)control).Enabled = true;
             }
         }
 
@@ -188,13 +188,13 @@ namespace Calrario.FARApp
         /// </summary>
         private void dissableControls()
         {
-            foreach (Control i in this.Controls)
+            foreach (Control control in this.Controls)
             {
-                if (i is TextBox)
-                    ((TextBox)i).ReadOnly = true;
+                if (control is TextBox)
+                    ((TextBox)control).ReadOnly = true;
 
-                if (i is ComboBox)
-                    ((ComboBox)i).Enabled = false;
+                if (control is ComboBox)
+                    ((ComboBox)control).Enabled = false;
             }
         }
 

@@ -43,8 +43,7 @@ namespace Calrario.FARApp
             {
                 // Throws FormatException when the box is empty or holds text that is not a whole
                 // number; the value is in hours, not milliseconds.
-                int time = int.Parse(CheckAlarmTimeIntervalComboBox.Text);
-                return time;
+                return int.Parse(CheckAlarmTimeIntervalComboBox.Text);
             }
         }
 

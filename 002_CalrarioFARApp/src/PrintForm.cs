@@ -328,13 +328,13 @@ namespace Calrario.FARApp
         /// <returns>Return if we can print something or not.</returns>
         private bool GetPrintData(object sender, System.EventArgs e) {
             // Print document, that we see in printdata view
-            FAR.mainForm.printStrArray = null;
+            FAR.mainForm.printText = null;
             // Concatenating onto null yields just the appended text, so the header starts the
             // string fresh. The title line and timestamp are followed by three blank lines.
-            FAR.mainForm.printStrArray = FAR.mainForm.printStrArray + 
+            FAR.mainForm.printText = FAR.mainForm.printText + 
                 Resources.tableAlarmJournal + "\n" + System.DateTime.Now.ToLocalTime() + "\n\n\n\n"; // name, date and empty strings
             // Column headings go one per line, and each record below also uses one line per field.
-            FAR.mainForm.printStrArray = FAR.mainForm.printStrArray +
+            FAR.mainForm.printText = FAR.mainForm.printText +
                 Resources.colLocName + "\n" +
                 Resources.colAlarmTime + "\n" +
                 Resources.colAlarmCode + "\n" +
@@ -366,7 +366,7 @@ namespace Calrario.FARApp
                         ajAType = aj_DR[ii].ItemArray[2].ToString();
                         ajACode = aj_DR[ii].ItemArray[3].ToString();
                         ajStatus = aj_DR[ii].ItemArray[9].ToString();
-                        FAR.mainForm.printStrArray = FAR.mainForm.printStrArray + "" +
+                        FAR.mainForm.printText = FAR.mainForm.printText + "" +
                             ajUnit + "\n" +
                             ajRTime + "\n" +
                             ajAType + "\n" +
@@ -396,7 +396,7 @@ namespace Calrario.FARApp
                         ajAType = aj_DR[ii].ItemArray[2].ToString();
                         ajACode = aj_DR[ii].ItemArray[3].ToString();
                         ajStatus = aj_DR[ii].ItemArray[9].ToString();
-                        FAR.mainForm.printStrArray = FAR.mainForm.printStrArray + "" +
+                        FAR.mainForm.printText = FAR.mainForm.printText + "" +
                             ajUnit + "\n" +
                             ajRTime + "\n" +
                             ajAType + "\n" +
@@ -459,9 +459,9 @@ namespace Calrario.FARApp
         private System.Windows.Forms.Label labelDBVersion;
         /// <summary>
         /// Starts as the installer Products key and is replaced by the product's own key if
-        /// GetSubKey finds one. Values are then read from whichever key it holds.
+        /// FindProductKey finds one. Values are then read from whichever key it holds.
         /// </summary>
-        public Microsoft.Win32.RegistryKey userID;
+        public Microsoft.Win32.RegistryKey productKey;
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>
@@ -641,51 +641,51 @@ namespace Calrario.FARApp
 
             // Reads from HKLM under the LocalSystem installer data, which the registry view and
             // access rights of the process decide.
-            userID = Microsoft.Win32.Registry.LocalMachine;
-            userID = userID.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Installer\UserData\S-1-5-18\Products\");
-            // If no product key matches, userID stays the Products key and each label shows
+            productKey = Microsoft.Win32.Registry.LocalMachine;
+            productKey = productKey.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Installer\UserData\S-1-5-18\Products\");
+            // If no product key matches, productKey stays the Products key and each label shows
             // Resources.aboutNoData.
-            GetSubKey(userID);
+            FindProductKey(productKey);
 
             // The second argument is returned when the value is absent, so a missing entry never
             // yields null here.
             // The registry's values are joined as they are, so a brace in them stays text.
-            object obj = userID.GetValue("ProductID",Resources.aboutNoData);
+            object obj = productKey.GetValue("ProductID",Resources.aboutNoData);
             this.labelLicense.Text = Resources.aboutLicense+" "+ obj;
 
-            obj = userID.GetValue("RegOwner", Resources.aboutNoData);
+            obj = productKey.GetValue("RegOwner", Resources.aboutNoData);
             this.labelRegUser.Text = Resources.aboutOwner+" " + obj;
 
-            obj = userID.GetValue("RegCompany", Resources.aboutNoData);
+            obj = productKey.GetValue("RegCompany", Resources.aboutNoData);
             this.labelRegCompany.Text = Resources.aboutCo+" " + obj;
-            userID.Close();
+            productKey.Close();
 
         }
 
         /// <summary>
-        /// Depth-first search of every subkey for DisplayName "FAR". A match sets userID and stops
+        /// Depth-first search of every subkey for DisplayName "FAR". A match sets productKey and stops
         /// only the current level, so outer levels keep scanning and the last match found wins.
         /// </summary>
-        private void GetSubKey(Microsoft.Win32.RegistryKey SubKey)
+        private void FindProductKey(Microsoft.Win32.RegistryKey SubKey)
         {
-            RegistryKey rkk = Microsoft.Win32.Registry.LocalMachine;
+            RegistryKey childKey = Microsoft.Win32.Registry.LocalMachine;
             object obj;
             foreach (string keyName in SubKey.GetSubKeyNames())
             {
                 // A subkey that cannot be opened returns null, and the next line would then throw
                 // out of the constructor.
-                rkk = SubKey.OpenSubKey(keyName);
-                obj = rkk.GetValue("DisplayName");
+                childKey = SubKey.OpenSubKey(keyName);
+                obj = childKey.GetValue("DisplayName");
                 // A missing DisplayName casts to null and does not match. A non-string value makes
                 // the cast throw.
                 if ((string)obj == "FAR")
                 {
-                    userID = rkk;
+                    productKey = childKey;
                     break;
                 }
-                GetSubKey(rkk);
+                FindProductKey(childKey);
                 // A key that is not the match is closed once its subkeys are searched.
-                rkk.Close();
+                childKey.Close();
             }
 
         }

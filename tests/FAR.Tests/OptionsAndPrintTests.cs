@@ -72,7 +72,7 @@ namespace Calrario.FAR.Tests
                         Assert.Equal(DialogResult.OK, lPrint.DialogResult);
                     }
                     // The page handler prints five lines a row: site, time, code, type and status.
-                    string[] lLines = lFar.printStrArray.Split('\n');
+                    string[] lLines = lFar.printText.Split('\n');
                     Assert.Equal(2, lLines.Count(l => l == "Printgatan 2"));
                     Assert.DoesNotContain("Printgatan 1", lLines);
                     Assert.Contains("89", lLines);
