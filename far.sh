@@ -39,7 +39,7 @@ export LANG=sv_SE.UTF-8
 export MONO_HELP_VIEWER="$top/stubs/helpviewer/helpviewer"
 cd "$data"
 if [ -z "${DISPLAY:-}" ]; then
-    xvfb-run -a -s "-screen 0 1280x1024x24 -dpi 96" mono "$top/002_CalrarioFARApp/bin/FAR.exe"
+    xvfb-run -a -s "-screen 0 1280x1024x24 -dpi 96" mono "$top/Calrario.FARApp/bin/FAR.exe"
 else
-    mono "$top/002_CalrarioFARApp/bin/FAR.exe"
+    mono "$top/Calrario.FARApp/bin/FAR.exe"
 fi
