@@ -15,7 +15,7 @@ mkdir -p "$FAR_LINE_FOLDER"
 # When another far.sh's stand-in already serves the port, FAR uses it and this start stops none.
 if ! (exec 3<>/dev/tcp/127.0.0.1/14330) 2>/dev/null; then
     log="$data/SqlServer.log"
-    dotnet stubs/SqlServer/bin/SqlServer.dll 14330 "$data/FAR.db" "$top/003_CalrarioFARBiz/Database/FAR.sql" >"$log" 2>&1 &
+    dotnet stubs/SqlServer/bin/SqlServer.dll 14330 "$data/FAR.db" "$top/Calrario.FARBiz/Database/FAR.sql" >"$log" 2>&1 &
     sql=$!
     trap 'kill $sql 2>/dev/null' EXIT
     until grep -q "^listening" "$log"; do

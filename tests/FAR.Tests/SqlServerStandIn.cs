@@ -58,7 +58,7 @@ namespace Calrario.FAR.Tests
             _server = new Process();
             _server.StartInfo = new ProcessStartInfo("dotnet", string.Format("\"{0}\" {1} \"{2}\" \"{3}\"",
                 Path.Combine(_root, "stubs", "SqlServer", "bin", "SqlServer.dll"), lPort, pDatabaseFile,
-                Path.Combine(_root, "003_CalrarioFARBiz", "Database", "FAR.sql")));
+                Path.Combine(_root, "Calrario.FARBiz", "Database", "FAR.sql")));
             _server.StartInfo.UseShellExecute = false;
             _server.StartInfo.RedirectStandardOutput = true;
             _server.OutputDataReceived += delegate(object sender, DataReceivedEventArgs e)
