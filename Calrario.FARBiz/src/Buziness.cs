@@ -31,14 +31,14 @@ namespace Calrario.FARBiz
             Tapiex.com.CPCcom.AskForwardingNumber += AskForwardingNumber;
             try
             {
-                Com.ToLog(2, "Calrario.FARBiz.Buziness(Form pParent)", Properties.Settings.Default.SelectedTapiexDevices);
+                Com.ToLog((int)Com.LogLevel.COM_ERROR, "Calrario.FARBiz.Buziness(Form pParent)", Properties.Settings.Default.SelectedTapiexDevices);
                 // Opening the saved device can throw; the error is only logged and construction
                 // still succeeds with no line selected.
                 Tapiex.CbLines_SelectedIndexChanged(Properties.Settings.Default.SelectedTapiexDevices);
             }
             catch (Exception )
             {
-                Com.ToLog(2, "Calrario.FARBiz.Buziness(Form pParent)", "Didn't find default TAPIex device");
+                Com.ToLog((int)Com.LogLevel.COM_ERROR, "Calrario.FARBiz.Buziness(Form pParent)", "Didn't find default TAPIex device");
             }
 
         }
