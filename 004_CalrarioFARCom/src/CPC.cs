@@ -108,7 +108,7 @@ namespace Calrario.FARCom
                     setAlarm(lFirst);
                     return true;
                 }
-                Com.ToLog(2, "FARCpc.CPC.Ask()", "Didn't receive alarm code");
+                Com.ToLog((int)Com.LogLevel.COM_ERROR, "FARCpc.CPC.Ask()", "Didn't receive alarm code");
                 return false;
             }
         }
@@ -117,8 +117,7 @@ namespace Calrario.FARCom
         /// </summary>
         public bool Identification()
         {
-            CpcPacket lAnswer = new CpcPacket();
-            lAnswer = sendRecieve(new CpcPacket("02", "5"));
+            CpcPacket lAnswer = sendRecieve(new CpcPacket("02", "5"));
             if(lAnswer.Command == "02") 
             {
                 return true;
@@ -130,8 +129,7 @@ namespace Calrario.FARCom
         /// </summary>
         public bool SpeachAttendedMode()
         {
-            CpcPacket lAnswer = new CpcPacket();
-            lAnswer = sendRecieve(new CpcPacket("05", "1"));
+            CpcPacket lAnswer = sendRecieve(new CpcPacket("05", "1"));
             if(lAnswer.Command == "01" && lAnswer.Data == "1") 
             {
                 return true;
@@ -145,7 +143,7 @@ namespace Calrario.FARCom
         public bool SpeachUnattendedMode()
         {
 			// Ask for the forwarding number
-            CpcPacket lAnswer = new CpcPacket();
+            CpcPacket lAnswer;
 			OnAskForwardingNumber(new AskForwardingNumberEventArgs(_alarmCode));
 			System.Threading.Thread.Sleep(150);
 			// The call is only released for forwarding, with "06" "01", after the phone has
@@ -158,10 +156,10 @@ namespace Calrario.FARCom
                 {
                     return true;
                 }
-                Com.ToLog(2, "FARCpc.CPC.handleAlarm", "Didn't recieve any acknowledgement,disconnect anyway");
+                Com.ToLog((int)Com.LogLevel.COM_ERROR, "FARCpc.CPC.handleAlarm", "Didn't recieve any acknowledgement,disconnect anyway");
                 return false;
             }
-            Com.ToLog(2, "FARCpc.CPC.handleAlarm", "Didn't recieve any acknowledgement for Forwarding");
+            Com.ToLog((int)Com.LogLevel.COM_ERROR, "FARCpc.CPC.handleAlarm", "Didn't recieve any acknowledgement for Forwarding");
 			return false;
         }
         /// <summary>
@@ -170,8 +168,7 @@ namespace Calrario.FARCom
         /// </summary>
         public bool NotSpeachAlarm()
         {
-            CpcPacket lAnswer = new CpcPacket();
-            lAnswer = sendRecieve(new CpcPacket("05", "2"));
+            CpcPacket lAnswer = sendRecieve(new CpcPacket("05", "2"));
             if(lAnswer.Command == "01" && lAnswer.Data == "1") 
             {
                 lAnswer = sendRecieve(new CpcPacket("06", "01"));
@@ -180,18 +177,17 @@ namespace Calrario.FARCom
                     OnDropCall(System.EventArgs.Empty);
                     return true;
                 }
-                Com.ToLog(2, "handleAlarm()", "Didn't receive ack on disconect, disconect anyway");
+                Com.ToLog((int)Com.LogLevel.COM_ERROR, "handleAlarm()", "Didn't receive ack on disconect, disconect anyway");
                 OnDropCall(System.EventArgs.Empty);
                 return false;
             }
-            Com.ToLog(2, "handleAlarm()", "Didn't receive acknowledmedment");
+            Com.ToLog((int)Com.LogLevel.COM_ERROR, "handleAlarm()", "Didn't receive acknowledmedment");
             OnDropCall(System.EventArgs.Empty);
             return false;
         }
         public bool SpeachSwitching()
         {
-            CpcPacket lAnswer = new CpcPacket();
-            lAnswer = sendRecieve(new CpcPacket("06", "03"));
+            CpcPacket lAnswer = sendRecieve(new CpcPacket("06", "03"));
             if(lAnswer.Command == "01" && lAnswer.Data == "1") 
             {
                 return true;
@@ -203,8 +199,7 @@ namespace Calrario.FARCom
         /// </summary>
         public bool Disconnect()
         {
-            CpcPacket lAnswer = new CpcPacket();
-            lAnswer = sendRecieve(new CpcPacket("06", "01"));
+            CpcPacket lAnswer = sendRecieve(new CpcPacket("06", "01"));
             if (lAnswer.Command == "01" && lAnswer.Data == "1") 
             {
                 OnDropCall(new EventArgs());
@@ -280,7 +275,7 @@ namespace Calrario.FARCom
 						pd.AlarmReceiver1CheckBox = false;
 						pd.AlarmReceiver1 = lRecieved1.Data;
 					}
-                    else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+                    else Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 				}// Means this was a write operation
 				else if (pd.ProgMode == 'W')
 				{
@@ -290,9 +285,9 @@ namespace Calrario.FARCom
 					{
 						pd.AlarmReceiver1CheckBox = false;
 					}
-					else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+					else Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 				}
-				else Com.ToLog(3,"mTAPIEx_OnConnected","Should not happen contact Calrario");
+				else Com.ToLog((int)Com.LogLevel.ERROR,"mTAPIEx_OnConnected","Should not happen contact Calrario");
 			}
 			// Alarm Receiver 2
 			if (pd.AlarmReceiver2CheckBox == true)
@@ -314,9 +309,9 @@ namespace Calrario.FARCom
 					{
 						pd.AlarmReceiver2CheckBox = false;
 					}
-					else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+					else Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 				}
-				else Com.ToLog(3,"mTAPIEx_OnConnected","Should not happen contact Calrario");
+				else Com.ToLog((int)Com.LogLevel.ERROR,"mTAPIEx_OnConnected","Should not happen contact Calrario");
 			}
 			// Alarm Receiver for the test alarm
 			if (pd.TestAlarmReceiverCheckBox == true)
@@ -338,9 +333,9 @@ namespace Calrario.FARCom
 					{
 						pd.TestAlarmReceiverCheckBox = false;
 					}
-					else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+					else Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 				}
-				else Com.ToLog(3,"mTAPIEx_OnConnected","Should not happen contact Calrario");
+				else Com.ToLog((int)Com.LogLevel.ERROR,"mTAPIEx_OnConnected","Should not happen contact Calrario");
 			}
 			// Alarm receiver for the battery alarm
 			if (pd.BatteryAlarmReceiverCheckBox == true)
@@ -362,9 +357,9 @@ namespace Calrario.FARCom
 					{
 						pd.BatteryAlarmReceiverCheckBox = false;
 					}
-					else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+					else Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 				}
-				else Com.ToLog(3,"mTAPIEx_OnConnected","Should not happen contact Calrario");
+				else Com.ToLog((int)Com.LogLevel.ERROR,"mTAPIEx_OnConnected","Should not happen contact Calrario");
 			}
 			// The alarm code for receiver 1
 			if (pd.AlarmCode1CheckBox == true)
@@ -386,9 +381,9 @@ namespace Calrario.FARCom
 					{
 						pd.AlarmCode1CheckBox = false;
 					}
-					else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+					else Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 				}
-				else Com.ToLog(3,"mTAPIEx_OnConnected","Should not happen contact Calrario");
+				else Com.ToLog((int)Com.LogLevel.ERROR,"mTAPIEx_OnConnected","Should not happen contact Calrario");
 			}
 			// The alarm code for receiver 2
 			if (pd.AlarmCode2CheckBox == true)
@@ -410,9 +405,9 @@ namespace Calrario.FARCom
 					{
 						pd.AlarmCode2CheckBox = false;
 					}
-					else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+					else Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 				}
-				else Com.ToLog(3,"mTAPIEx_OnConnected","Should not happen contact Calrario");
+				else Com.ToLog((int)Com.LogLevel.ERROR,"mTAPIEx_OnConnected","Should not happen contact Calrario");
 			}
 			// The alarm code for the test alarm
 			if (pd.TestAlarmCodeCheckBox == true)
@@ -434,9 +429,9 @@ namespace Calrario.FARCom
 					{
 						pd.TestAlarmCodeCheckBox = false;
 					}
-					else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+					else Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 				}
-				else Com.ToLog(3,"mTAPIEx_OnConnected","Should not happen contact Calrario");
+				else Com.ToLog((int)Com.LogLevel.ERROR,"mTAPIEx_OnConnected","Should not happen contact Calrario");
 			}
 			// The alarm code for the battery alarm
 			if (pd.BatteryAlarmCodeCheckBox == true)
@@ -458,9 +453,9 @@ namespace Calrario.FARCom
 					{
 						pd.BatteryAlarmCodeCheckBox = false;
 					}
-					else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+					else Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 				}
-				else Com.ToLog(3,"mTAPIEx_OnConnected","Should not happen contact Calrario");
+				else Com.ToLog((int)Com.LogLevel.ERROR,"mTAPIEx_OnConnected","Should not happen contact Calrario");
 			}
 			// The sequence for receiver 3
 			if (pd.SequenceReceiver3CheckBox == true)
@@ -482,9 +477,9 @@ namespace Calrario.FARCom
 					{
 						pd.SequenceReceiver3CheckBox = false;
 					}
-					else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+					else Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 				}
-				else Com.ToLog(3,"mTAPIEx_OnConnected","Should not happen contact Calrario");
+				else Com.ToLog((int)Com.LogLevel.ERROR,"mTAPIEx_OnConnected","Should not happen contact Calrario");
 			}
 			// The sequence for receiver 4
 			if (pd.SequenceReceiver4CheckBox == true)
@@ -506,9 +501,9 @@ namespace Calrario.FARCom
 					{
 						pd.SequenceReceiver4CheckBox = false;
 					}
-					else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+					else Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 				}
-				else Com.ToLog(3,"mTAPIEx_OnConnected","Should not happen contact Calrario");
+				else Com.ToLog((int)Com.LogLevel.ERROR,"mTAPIEx_OnConnected","Should not happen contact Calrario");
 			}
 			// The sequence for receiver 5
 			if (pd.SequenceReceiver5CheckBox == true)
@@ -530,9 +525,9 @@ namespace Calrario.FARCom
 					{
 						pd.SequenceReceiver5CheckBox = false;
 					}
-					else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+					else Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 				}
-				else Com.ToLog(3,"mTAPIEx_OnConnected","Should not happen contact Calrario");
+				else Com.ToLog((int)Com.LogLevel.ERROR,"mTAPIEx_OnConnected","Should not happen contact Calrario");
 			}
 			// The sequence for receiver 6
 			if (pd.SequenceReceiver6CheckBox == true)
@@ -554,9 +549,9 @@ namespace Calrario.FARCom
 					{
 						pd.SequenceReceiver6CheckBox = false;
 					}
-					else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+					else Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 				}
-				else Com.ToLog(3,"mTAPIEx_OnConnected","Should not happen contact Calrario");
+				else Com.ToLog((int)Com.LogLevel.ERROR,"mTAPIEx_OnConnected","Should not happen contact Calrario");
 			}
 
 			// General code
@@ -573,7 +568,7 @@ namespace Calrario.FARCom
 					// checked separately.
 					if (!lRecieved13.IsValid || lRecieved13.Data == null || lRecieved13.Data.Length < 18)
 					{
-						Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+						Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 					}
 					else
 					{
@@ -597,7 +592,7 @@ namespace Calrario.FARCom
 								pd.LEDSequenceCheckBox = false;
 								pd.LEDSequence = "Mono colored";
 							}
-							else Com.ToLog(1,"Calrario.FARTapiex.Tapiex.mTAPIEX_OnConnected","Should not happen, contact Calrario");
+							else Com.ToLog((int)Com.LogLevel.WARNING,"Calrario.FARTapiex.Tapiex.mTAPIEX_OnConnected","Should not happen, contact Calrario");
 						}
 						// The Dial detect
 						if (pd.DialToneDetectionUCheckBox == true)
@@ -612,7 +607,7 @@ namespace Calrario.FARCom
 								pd.DialToneDetectionCheckBox = false;
 								pd.DialToneDetectionUCheckBox = false;
 							}
-							else Com.ToLog(1,"Calrario.FARTapiex.Tapiex.mTAPIEX_OnConnected","Should not happen, contact Calrario");
+							else Com.ToLog((int)Com.LogLevel.WARNING,"Calrario.FARTapiex.Tapiex.mTAPIEX_OnConnected","Should not happen, contact Calrario");
 						}
 						// The Phone ID Beep
 						if (pd.IDBeepInTelephoneUCheckBox == true && lRecieved13.Data[16] == '1')
@@ -638,7 +633,7 @@ namespace Calrario.FARCom
 								pd.InfoAlarmActiveCheckBox = false;
 								pd.InfoAlarmActiveUCheckBox = false;
 							}
-							else Com.ToLog(1,"Calrario.FARTapiex.Tapiex.mTAPIEX_OnConnected","Should not happen, contact Calrario");
+							else Com.ToLog((int)Com.LogLevel.WARNING,"Calrario.FARTapiex.Tapiex.mTAPIEX_OnConnected","Should not happen, contact Calrario");
 						}
 						// New Programming Code
 						if (pd.NewProgrammingCodeCheckBox == true)
@@ -673,7 +668,7 @@ namespace Calrario.FARCom
 						{
 							pd.ButtonType = "Normaly Closed";
 						}
-						else Com.ToLog(1,"Calrario.FARTapiex.Tapiex.mTAPIEX_OnConnected","Should not happen, contact Calrario");
+						else Com.ToLog((int)Com.LogLevel.WARNING,"Calrario.FARTapiex.Tapiex.mTAPIEX_OnConnected","Should not happen, contact Calrario");
 						// External power or not
 						if (lRecieved13.Data[1] == '1')
 						{
@@ -683,7 +678,7 @@ namespace Calrario.FARCom
 						{
 							pd.ExternalPower = "Power from phoneline";
 						}
-						else Com.ToLog(1,"Calrario.FARTapiex.Tapiex.mTAPIEX_OnConnected","Should not happen, contact Calrario");
+						else Com.ToLog((int)Com.LogLevel.WARNING,"Calrario.FARTapiex.Tapiex.mTAPIEX_OnConnected","Should not happen, contact Calrario");
 					}
 				}// Means this was a write operation
 				else if (pd.ProgMode == 'W')
@@ -703,7 +698,7 @@ namespace Calrario.FARCom
 						{
 							pd.AlarmTypeCheckBox = false;
 						}
-						else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+						else Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 					}
 					// The LED sequence
 					if (pd.LEDSequenceCheckBox == true) 
@@ -716,12 +711,12 @@ namespace Calrario.FARCom
 						{
 							lRecieved15 = sendRecieve(new CpcPacket("21","2420"));
 						}
-						else Com.ToLog(3,"mTAPIEx_OnConnected","Wrong LED-status");
+						else Com.ToLog((int)Com.LogLevel.ERROR,"mTAPIEx_OnConnected","Wrong LED-status");
 						if (lRecieved15.Data == "011")
 						{
 							pd.LEDSequenceCheckBox = false;
 						}
-						else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+						else Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 					}
 					// The Dial detect
 					if (pd.DialToneDetectionUCheckBox == true)
@@ -738,7 +733,7 @@ namespace Calrario.FARCom
 						{
 							pd.DialToneDetectionUCheckBox = false;
 						}
-						else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+						else Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 					}
 					// The Phone ID Beep
 					if (pd.IDBeepInTelephoneUCheckBox == true)
@@ -755,7 +750,7 @@ namespace Calrario.FARCom
 						{
 							pd.IDBeepInTelephoneUCheckBox = false;
 						}
-						else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+						else Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 					}
 					// Info Alarm Active
 					if (pd.InfoAlarmActiveUCheckBox == true)
@@ -772,7 +767,7 @@ namespace Calrario.FARCom
 						{
 							pd.InfoAlarmActiveUCheckBox = false;
 						}
-						else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+						else Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 					}
 					// New Programming Code
 					if (pd.NewProgrammingCodeCheckBox == true)
@@ -782,7 +777,7 @@ namespace Calrario.FARCom
 						{
 							pd.NewProgrammingCodeCheckBox = false;
 						}
-						else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+						else Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 					}
 					// Phone Acknowledgement
 					if (pd.PhoneAcknowledgeCheckBox == true)
@@ -792,7 +787,7 @@ namespace Calrario.FARCom
 						{
 							pd.PhoneAcknowledgeCheckBox = false;
 						}
-						else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+						else Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 					}
 					// The test alarm time
 					if (pd.TestAlarmTimeCheckBox == true)
@@ -802,7 +797,7 @@ namespace Calrario.FARCom
 						{
 							pd.TestAlarmTimeCheckBox = false;
 						}
-						else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+						else Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 					}
 					// The alarm button delay
 					if (pd.AlarmButtonDelayCheckBox == true)
@@ -817,10 +812,10 @@ namespace Calrario.FARCom
 						{
 							pd.AlarmButtonDelayCheckBox = false;
 						}
-						else Com.ToLog(1,"mTAPIEx_OnConnected","Didn't receive acknowledge");
+						else Com.ToLog((int)Com.LogLevel.WARNING,"mTAPIEx_OnConnected","Didn't receive acknowledge");
 					}
 				}
-				else Com.ToLog(3,"mTAPIEx_OnConnected","Should not happen contact Calrario");
+				else Com.ToLog((int)Com.LogLevel.ERROR,"mTAPIEx_OnConnected","Should not happen contact Calrario");
 			}
 
 			}
@@ -852,7 +847,7 @@ namespace Calrario.FARCom
 				// is given up.
 				if((t >= 3) && !lRecieved.IsValid) // Has counted to 3 times
 				{
-					Com.ToLog(2,"FARCpc.CPC.sendRecieve(CpcPacket)",lTooManyTries);
+					Com.ToLog((int)Com.LogLevel.COM_ERROR,"FARCpc.CPC.sendRecieve(CpcPacket)",lTooManyTries);
 					OnDropCall(new EventArgs());
 					break; //does not need to skip any more tries
 				}
@@ -898,7 +893,7 @@ namespace Calrario.FARCom
 				to = (System.DateTime.Now.Ticks - t) > 80000000;
 			}
 			while(_packetSent == false && to == false);
-			Com.ToLog(4, "Packet sent", _packetSent.ToString());
+			Com.ToLog((int)Com.LogLevel.DEBUG, "Packet sent", _packetSent.ToString());
 			// Listening is requested only after the send completes, so the phone's answer is not
 			// mixed with our own outgoing tones.
 			OnReceiveDtmf(new ReceiveDtmfEventArgs("35", "D"));
@@ -926,7 +921,7 @@ namespace Calrario.FARCom
 		private void setAlarm(CpcPacket pPacket)
 		{
 			_alarmCode = pPacket.Data.Substring(2, pPacket.Packet.Length - 7);
-            _alarmType = byte.Parse(String.Format(pPacket.Data[0].ToString() + pPacket.Data[1].ToString()));
+            _alarmType = byte.Parse(pPacket.Data[0].ToString() + pPacket.Data[1].ToString());
             // Alarm type 10 is the one treated as a speech alarm.
             if (_alarmType == 10)
             {
@@ -1070,10 +1065,7 @@ namespace Calrario.FARCom
             private void encodePacket()
             {
                 _isValid = true;
-                int lChkSum = 0;
-                string Cmd = _cmd;
-
-                lChkSum = int.Parse(Cmd[0].ToString()) + int.Parse(Cmd[1].ToString());
+                int lChkSum = int.Parse(_cmd[0].ToString()) + int.Parse(_cmd[1].ToString());
 
                 // Only digits add their value to the sum; an 'A' adds nothing, as the decoder
                 // counts it, and any other character makes the packet invalid.
@@ -1095,13 +1087,13 @@ namespace Calrario.FARCom
                         lTokenLoop.ToString() != "9")
                     {
                         _isValid = false;
-                    Com.ToLog(3,"CPC.CpcPacket.encodePacket", "not a valid Token!");	
+                    Com.ToLog((int)Com.LogLevel.ERROR,"CPC.CpcPacket.encodePacket", "not a valid Token!");	
                     }
                 }
                 if (_data.Length > 30)
                 {					//Data shouldn't have more than 30 chars
                     _isValid = false;
-                Com.ToLog(3,"CPC.CpcPacket.encodePacket ", "data length exceeds 30 characters!");
+                Com.ToLog((int)Com.LogLevel.ERROR,"CPC.CpcPacket.encodePacket ", "data length exceeds 30 characters!");
                 }
 
                 // The 2 and the data length go into the sum as well, so a dropped or extra tone
@@ -1132,8 +1124,7 @@ namespace Calrario.FARCom
                 StringBuilder t = new StringBuilder();
                 foreach (char c in packetArray)
                 {
-                    Object o = c;
-                    t.Append(o);
+                    t.Append(c);
                 }
                 _packet = t.ToString();
             }
@@ -1155,13 +1146,13 @@ namespace Calrario.FARCom
                     }
                 }
                 _packet = _packet.Substring(i, _packet.Length - i);
-                Com.ToLog(4, "Com.CPC.CPCPacket.decodePacket got packet", _packet.ToString());
+                Com.ToLog((int)Com.LogLevel.DEBUG, "Com.CPC.CPCPacket.decodePacket got packet", _packet);
 				// Five characters is the minimum: start, two command digits, checksum and end.
 				// This check must stay before the indexing below.
 				if(_packet.Length < 5) 
 				{	//Package must at least have 5 characters
 					_isValid = false;
-					Com.ToLog(2, "Com.CPC.CPCPacket.decodePacket: not valid CPC-package, to short!", _packet.Length.ToString()); 
+					Com.ToLog((int)Com.LogLevel.COM_ERROR, "Com.CPC.CPCPacket.decodePacket: not valid CPC-package, to short!", _packet.Length.ToString()); 
 					return;
 				}
 
@@ -1179,8 +1170,7 @@ namespace Calrario.FARCom
                 StringBuilder t = new StringBuilder();
                 foreach (char c in packetArray)
                 {
-                    Object o = c;
-                    t.Append(o);
+                    t.Append(c);
                 }
                 _packet = t.ToString();
                 //now everything is on it's rightful place, we can move on.
@@ -1197,31 +1187,31 @@ namespace Calrario.FARCom
                 if (lStartToken != 'C')	//Must always start with a "C"
                 {
                     _isValid = false;
-                    Com.ToLog(2,"CPC.CpcPacket.decodePacket", "not a valid Start token!");	
+                    Com.ToLog((int)Com.LogLevel.COM_ERROR,"CPC.CpcPacket.decodePacket", "not a valid Start token!");	
                     return;
                 }
                 else if (!isDigit(_cmd[0]) || !isDigit(_cmd[1]))
                 {
                     _isValid = false;
-                    Com.ToLog(2,"CPC.CpcPacket.decodePacket", "not a valid command!");
+                    Com.ToLog((int)Com.LogLevel.COM_ERROR,"CPC.CpcPacket.decodePacket", "not a valid command!");
                     return;
                 }
                 else if ((cmdStrToInt(_cmd) < 0) || (cmdStrToInt(_cmd) > 99))
                 {
                     _isValid = false;
-                    Com.ToLog(2,"CPC.CpcPacket.decodePacket", "command is less than 0 or more than 99!");
+                    Com.ToLog((int)Com.LogLevel.COM_ERROR,"CPC.CpcPacket.decodePacket", "command is less than 0 or more than 99!");
                     return;
                 }
                 else if (lEndToken != 'D')	//Must always end with a "D"
                 {
                     _isValid = false;
-                    Com.ToLog(2,"CPC.CpcPacket.decodePacket", "not a valid endtoken!");
+                    Com.ToLog((int)Com.LogLevel.COM_ERROR,"CPC.CpcPacket.decodePacket", "not a valid endtoken!");
                     return;
                 }
                 else if (!isDigit(lChksum))
                 {
                     _isValid = false;
-                    Com.ToLog(2,"CPC.CpcPacket.decodePacket", "not a valid checksum!");
+                    Com.ToLog((int)Com.LogLevel.COM_ERROR,"CPC.CpcPacket.decodePacket", "not a valid checksum!");
                     return;
                 }
                 int lChk = int.Parse(lChksum.ToString());
@@ -1241,7 +1231,7 @@ namespace Calrario.FARCom
                     else
                     {
                         _isValid = false;
-                        Com.ToLog(2,"CPC.CpcPacket.decodePacket", "not a valid Token!");
+                        Com.ToLog((int)Com.LogLevel.COM_ERROR,"CPC.CpcPacket.decodePacket", "not a valid Token!");
                         return;
                     }
                 }
@@ -1250,7 +1240,7 @@ namespace Calrario.FARCom
                 if (lLocChkSum != lChk)
                 {
                     _isValid = false;
-                    Com.ToLog(2,"CPC.CpcPacket.decodePacket", "not a valid checksum!");
+                    Com.ToLog((int)Com.LogLevel.COM_ERROR,"CPC.CpcPacket.decodePacket", "not a valid checksum!");
                     return;
                 }
                 _isValid = true;
@@ -1262,7 +1252,7 @@ namespace Calrario.FARCom
                 if (_packet.Length < 3)		//The package must have more than three characters
                 {
                     _isValid = false;
-                    Com.ToLog(2,"CPC.CpcPacket.decodePacket", "not valid remote-package to short!");
+                    Com.ToLog((int)Com.LogLevel.COM_ERROR,"CPC.CpcPacket.decodePacket", "not valid remote-package to short!");
                     return;
                 }
                 //first thing we need to do is to remove duplicates.
@@ -1281,8 +1271,7 @@ namespace Calrario.FARCom
                 StringBuilder t = new StringBuilder();
                 foreach (char c in packetArray)
                 {
-                    Object o = c;
-                    t.Append(o);
+                    t.Append(c);
                 }
                 _packet = t.ToString();
                 //now everything is on it's rightful place, we can move on.
@@ -1299,19 +1288,19 @@ namespace Calrario.FARCom
                 if (lStartToken != 'C')	//Must always start with a "C"
                 {
                     _isValid = false;
-                    Com.ToLog(2,"CPC.CpcPacket.decodePacket", "not a valid Start token!");
+                    Com.ToLog((int)Com.LogLevel.COM_ERROR,"CPC.CpcPacket.decodePacket", "not a valid Start token!");
                     return;
                 }
                 else if (lEndToken != 'D')	//Must always end with a "D"
                 {
                     _isValid = false;
-                    Com.ToLog(2,"CPC.CpcPacket.decodePacket", "not a valid endtoken!");
+                    Com.ToLog((int)Com.LogLevel.COM_ERROR,"CPC.CpcPacket.decodePacket", "not a valid endtoken!");
                     return;
                 }
                 else if (!isDigit(lChksumToken))
                 {
                     _isValid = false;
-                    Com.ToLog(2,"CPC.CpcPacket.decodePacket", "not a valid checksum!");
+                    Com.ToLog((int)Com.LogLevel.COM_ERROR,"CPC.CpcPacket.decodePacket", "not a valid checksum!");
                     return;
                 }
                 int lChksum = int.Parse(lChksumToken.ToString());
@@ -1329,7 +1318,7 @@ namespace Calrario.FARCom
                     else
                     {
                         _isValid = false;
-                        Com.ToLog(2,"CPC.CpcPacket.decodePacket", "not a valid Token!");
+                        Com.ToLog((int)Com.LogLevel.COM_ERROR,"CPC.CpcPacket.decodePacket", "not a valid Token!");
                         return;
                     }
                 }
@@ -1338,7 +1327,7 @@ namespace Calrario.FARCom
                 if (lLocChkSum != lChksum)
                 {
                     _isValid = false;
-                    Com.ToLog(2,"CPC.CpcPacket.decodePacket", "not a valid checksum!");
+                    Com.ToLog((int)Com.LogLevel.COM_ERROR,"CPC.CpcPacket.decodePacket", "not a valid checksum!");
                     return;
                 }
                 _isValid = true;
@@ -1359,15 +1348,13 @@ namespace Calrario.FARCom
             /// </summary>
             private string cmdIntToStr(int pCmd)
             {
-                int lTemp = pCmd / 10;
-                return (lTemp) + "" + (pCmd % 10);
+                return (pCmd / 10) + "" + (pCmd % 10);
             }
             private int cmdStrToInt(string pCmd)
             {
                 if (pCmd != null)
                 {
-                    char lTemp = pCmd[0];
-                    return (int.Parse(lTemp.ToString()) * 10 + int.Parse(pCmd[1].ToString()));
+                    return (int.Parse(pCmd[0].ToString()) * 10 + int.Parse(pCmd[1].ToString()));
                 }
                 return -1;
             }
@@ -2306,7 +2293,7 @@ namespace Calrario.FARCom
 			{
 				get
 				{
-					return _alarmType.ToString();
+					return _alarmType;
 				}
 				set
 				{

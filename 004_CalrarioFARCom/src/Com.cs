@@ -141,7 +141,7 @@ namespace Calrario.FARCom
                 else
                 {
                     // Log type 1 is written as "[warning]".
-                    Com.ToLog(1, "FARCom.Com.Identify()", "Not a valid lift phone!" );
+                    Com.ToLog((int)Com.LogLevel.WARNING, "FARCom.Com.Identify()", "Not a valid lift phone!" );
                     return false;
                 }
             }
@@ -377,8 +377,7 @@ namespace Calrario.FARCom
         public static void ToLog( int pLogType, string pFunction, string pError)
         {
             // Local time is taken once, so the seconds and milliseconds in one line agree.
-            DateTime lTime = new DateTime();
-            lTime = DateTime.Now;
+            DateTime lTime = DateTime.Now;
             // A relative path, so the file lands in the current working directory. Append creates
             // it if it is missing.
             FileStream lFs = new FileStream("FARLog.txt", FileMode.Append, FileAccess.Write);
@@ -387,25 +386,25 @@ namespace Calrario.FARCom
             // without writing.
             switch (pLogType)
             {
-                case 0:
+                case (int)LogLevel.TAPIEX:
                     // An example line looks like "01/02/2020 10:00:00.7\t[TAPIEx] in f: msg".
                     // Milliseconds are not zero-padded, so 7 ms prints as ".7".
                     lstw.WriteLine( lTime.ToLocalTime() + "." + lTime.Millisecond
                         + "\t[TAPIEx] in " + pFunction + ": " + pError);
                     break;
-                case 1:
+                case (int)LogLevel.WARNING:
                     lstw.WriteLine( lTime.ToLocalTime() + "." + lTime.Millisecond
                         + "\t[warning] in " + pFunction + ": " + pError);
                     break;
-                case 2:
+                case (int)LogLevel.COM_ERROR:
                     lstw.WriteLine( lTime.ToLocalTime() + "." + lTime.Millisecond
                         + "\t[com error] in " + pFunction + ": " + pError);
                     break;
-                case 3:
+                case (int)LogLevel.ERROR:
                     lstw.WriteLine( lTime.ToLocalTime() + "." + lTime.Millisecond
                         + "\t[error] in " + pFunction + ": " + pError);
                     break;
-                case 4:
+                case (int)LogLevel.DEBUG:
                     lstw.WriteLine( lTime.ToLocalTime() + "." + lTime.Millisecond
                         + "\t[debug] in " + pFunction + ": " + pError);
                     break;

@@ -25,11 +25,11 @@ namespace Calrario.FARCom
         /// </summary>
         public bool Identification()
         {
-            P100Packet ipPack = new P100Packet();
+            P100Packet ipPack;
             // Waits one second before sending the identification request.
             System.Threading.Thread.Sleep(1000);
 
-            ipPack = (P100Packet)sendReceive(new P100Packet("D"));
+            ipPack = sendReceive(new P100Packet("D"));
 
             if (ipPack.IsValid)
                 return true;
@@ -82,8 +82,7 @@ namespace Calrario.FARCom
 
         public bool Disconnect()
         {
-            P100Packet ipPack = new P100Packet();
-            ipPack = (P100Packet)sendReceive(new P100Packet(""));
+            P100Packet ipPack = sendReceive(new P100Packet(""));
 
             // Disconnect counts as successful only when the reply's text is exactly "1".
             if (ipPack.ToString() == "1")
@@ -200,11 +199,10 @@ namespace Calrario.FARCom
                     _t = 0;
 
                 _l = int.Parse(pPacket[1].ToString());
-                StringBuilder tmpK = new StringBuilder(pPacket, 2, _l, 20);
-                _k = tmpK.ToString();
+                _k = new StringBuilder(pPacket, 2, _l, 20).ToString();
 
-                _ch[0] = (char)pPacket[(pPacket.Length - 2)];
-                _ch[1] = (char)pPacket[(pPacket.Length - 1)];
+                _ch[0] = pPacket[(pPacket.Length - 2)];
+                _ch[1] = pPacket[(pPacket.Length - 1)];
 
                 _valid = false;
                 decodePackage();
