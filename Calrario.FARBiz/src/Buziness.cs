@@ -34,7 +34,7 @@ namespace Calrario.FARBiz
                 Com.ToLog((int)Com.LogLevel.COM_ERROR, "Calrario.FARBiz.Buziness(Form pParent)", Properties.Settings.Default.SelectedTapiexDevices);
                 // Opening the saved device can throw; the error is only logged and construction
                 // still succeeds with no line selected.
-                Tapiex.CbLines_SelectedIndexChanged(Properties.Settings.Default.SelectedTapiexDevices);
+                Tapiex.SelectDevice(Properties.Settings.Default.SelectedTapiexDevices);
             }
             catch (Exception )
             {
@@ -57,7 +57,7 @@ namespace Calrario.FARBiz
                 Properties.Settings.Default.SelectedTapiexDevices = value;
                 // Setting a device saves the choice and reopens the line at once; the choice lasts
                 // beyond restart only after saveSettings.
-                Tapiex.CbLines_SelectedIndexChanged(value);
+                Tapiex.SelectDevice(value);
             }
         }
         public int MissingAlarmTime

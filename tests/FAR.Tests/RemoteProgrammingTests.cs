@@ -40,7 +40,7 @@ namespace Calrario.FAR.Tests
             File.WriteAllLines(Path.Combine(_line.Folder, Number + ".phone"), pScript);
             using (Calrario.FARApp.FAR lFar = MainWindow.Open())
             {
-                lFar.buziness.Tapiex.CbLines_SelectedIndexChanged("FAR stand-in line");
+                lFar.buziness.Tapiex.SelectDevice("FAR stand-in line");
                 RemoteUpdate lForm = new RemoteUpdate(lFar);
                 lForm.Show();
                 lForm.TelephoneNumber = Number;

@@ -24,7 +24,7 @@ namespace Calrario.FAR.Tests
             _tapiex = new Tapiex();
             // Nothing follows the call states (OnConnected, OnRing, OnBusy, OnEndCall) here.
             _tapiex.com.InsertAlarm += delegate(object sender, InsertAlarmEventArgs e) { _alarms.Add(e); };
-            _tapiex.CbLines_SelectedIndexChanged(((Tapiex.CLineDevice)_tapiex.lDeviceList[0]).m_Name);
+            _tapiex.SelectDevice(((Tapiex.CLineDevice)_tapiex.lDeviceList[0]).m_Name);
         }
 
         private void WaitForAlarms(int pCount, int pSeconds)

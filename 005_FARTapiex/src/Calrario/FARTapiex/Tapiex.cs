@@ -194,20 +194,20 @@ namespace Calrario.FARTapiex
 		#endregion
 
 		#region Incoming event OnIdle handling
-		private OnBusyEventHandler OnIdleHandler;
+		private OnIdleEventHandler OnIdleHandler;
 
-		public event OnBusyEventHandler OnIdle
+		public event OnIdleEventHandler OnIdle
 		{
 				add
 				{
 						lock (this)
-								OnIdleHandler = (OnBusyEventHandler) System.Delegate.Combine(OnIdleHandler, value);
+								OnIdleHandler = (OnIdleEventHandler) System.Delegate.Combine(OnIdleHandler, value);
 				}
 
 				remove
 				{
 						lock (this)
-								OnIdleHandler = (OnBusyEventHandler) System.Delegate.Remove(OnIdleHandler, value);
+								OnIdleHandler = (OnIdleEventHandler) System.Delegate.Remove(OnIdleHandler, value);
 				}
 		}
 
@@ -278,11 +278,11 @@ namespace Calrario.FARTapiex
 
 			// DTMF timing set as Int16 milliseconds: 100 ms tones, 5 s for the first digit and 350
 			// ms between digits, before any data exchange starts.
-			m_currCall.DTMF_Duration = Convert.ToInt16("100");
-			m_currCall.FirstDigitTimeout = Convert.ToInt16("5000");
-			m_currCall.InterDigitTimeout = Convert.ToInt16("350");
+			m_currCall.DTMF_Duration = 100;
+			m_currCall.FirstDigitTimeout = 5000;
+			m_currCall.InterDigitTimeout = 350;
 
-			Com.ToLog(4, "mTapiex_OnConnected", "Call is connected");
+			Com.ToLog((int)Com.LogLevel.DEBUG, "mTapiex_OnConnected", "Call is connected");
 
 			// Subscribed on every connect and removed in mTAPIEx_OnEndCall; if the end-call event
 			// is skipped, the next connect adds a second copy and each DTMF request then runs
@@ -311,8 +311,8 @@ namespace Calrario.FARTapiex
 
 				// A 32 s first-digit timeout gives the remote unit time to answer before its
 				// three-digit reply is gathered.
-				m_currCall.FirstDigitTimeout = Convert.ToInt16("32000");
-				m_currCall.InterDigitTimeout = Convert.ToInt16("350");
+				m_currCall.FirstDigitTimeout = 32000;
+				m_currCall.InterDigitTimeout = 350;
 			    	
 				m_currCall.GatherDigitsEx(3, "o");
 
@@ -328,7 +328,7 @@ namespace Calrario.FARTapiex
 			{
 				OnIncomingCallConnected(System.EventArgs.Empty);
 
-				Com.ToLog(4, "mTAPIEx_OnConnected()", "New incoming call");
+				Com.ToLog((int)Com.LogLevel.DEBUG, "mTAPIEx_OnConnected()", "New incoming call");
 
 				// Speech handling runs only for an identified caller; an unidentified call goes
 				// straight to the hang-up below.
@@ -351,7 +351,7 @@ namespace Calrario.FARTapiex
 					}
 				}
 
-				Com.ToLog(4 , "Calrario.FARTapiex.OnConnected()", "Alarm Ended Hanging Up");
+				Com.ToLog((int)Com.LogLevel.DEBUG , "Calrario.FARTapiex.OnConnected()", "Alarm Ended Hanging Up");
 
 				m_Call.Drop();
 			}
@@ -360,7 +360,7 @@ namespace Calrario.FARTapiex
 
 		private void mTapiex_OnDebug(string pMsg)
 		{
-			Com.ToLog(0, "mTapiex_OnDebug", pMsg);
+			Com.ToLog((int)Com.LogLevel.TAPIEX, "mTapiex_OnDebug", pMsg);
 		}
 
 		private void mTAPIEx_OnIdle(TAPICall m_Call)
@@ -368,14 +368,14 @@ namespace Calrario.FARTapiex
 			// Clearing m_currCall here means any later Drop, DTMF or HangUp call before the next
 			// offering throws NullReferenceException.
 			OnOnIdle(System.EventArgs.Empty);
-			Com.ToLog(4, "mTapiex_OnIdle", "Call is Idle");
+			Com.ToLog((int)Com.LogLevel.DEBUG, "mTapiex_OnIdle", "Call is Idle");
 			m_currCall = null;
 
 		}
 
 		private void mTAPIEx_OnOffering(TAPICall m_Call, LINEOFFERINGMODE OfferingMode)
 		{
-			Com.ToLog(4, "mTapiex_OnOffering", "Call is offered");
+			Com.ToLog((int)Com.LogLevel.DEBUG, "mTapiex_OnOffering", "Call is offered");
 			// Incoming calls become the current call only here, so the handlers after OnConnected
 			// act on the call most recently offered.
 			m_currCall = m_Call;
@@ -385,7 +385,7 @@ namespace Calrario.FARTapiex
 		{
 			OnOnDisconnected(System.EventArgs.Empty);
 			
-			Com.ToLog(0, "mTAPIEX_OnDisconnected", String.Format("Remote phone disconnected: " + System.Convert.ToString(DisconnetedMode)));
+			Com.ToLog((int)Com.LogLevel.TAPIEX, "mTAPIEX_OnDisconnected", "Remote phone disconnected: " + System.Convert.ToString(DisconnetedMode));
 
 			m_currCall.Drop();
 		}
@@ -394,7 +394,7 @@ namespace Calrario.FARTapiex
 		{
 			OnOnRing(new RingCountEventArgs(pRingCount));
             
-			Com.ToLog(4, "mTapiex_OnRing", String.Format("Line is Ringing" + System.Convert.ToString(pRingCount)));
+			Com.ToLog((int)Com.LogLevel.DEBUG, "mTapiex_OnRing", "Line is Ringing" + System.Convert.ToString(pRingCount));
 			// Every ring is answered immediately, so the ring count is reported but never waited
 			// on.
 			m_Call.Answer();
@@ -403,14 +403,14 @@ namespace Calrario.FARTapiex
 		private void mTAPIEx_OnBusy(TAPICall m_Call, TAPIEXLib.LINEBUSYMODE BusyMode)
 		{
 			OnOnBusy(System.EventArgs.Empty);
-			Com.ToLog(4, "mTapiex_OnBusy", "Line is busy");
+			Com.ToLog((int)Com.LogLevel.DEBUG, "mTapiex_OnBusy", "Line is busy");
 			m_currCall.Drop();
 		}
 
 		private void mTAPIEx_OnEndCall(TAPILine m_Line)
 		{
 			OnOnEndCall(System.EventArgs.Empty);
-			Com.ToLog(4, "mTapiex_OnEndCall", "Call has ended");
+			Com.ToLog((int)Com.LogLevel.DEBUG, "mTapiex_OnEndCall", "Call has ended");
 			com.CPCcom.SendDtmf -= new FARCom.SendDtmfEventHandler(this.SendDtmf);
 			com.CPCcom.ReceiveDtmf -= new FARCom.ReceiveDtmfEventHandler(this.ReciveDtmf);
 			com.CPCcom.DropCall -= new FARCom.DropCallEventHandler(this.DropCall);
@@ -420,7 +420,7 @@ namespace Calrario.FARTapiex
 		
 		private void mTAPIEx_OnGenerateComplete(TAPICall currCall, int done)
 		{
-			Com.ToLog(4, "mTAPIEx_OnGenerateComplete", System.Convert.ToString(done));
+			Com.ToLog((int)Com.LogLevel.DEBUG, "mTAPIEx_OnGenerateComplete", System.Convert.ToString(done));
 
 			com.PacketSent(true);
 		}
@@ -431,7 +431,7 @@ namespace Calrario.FARTapiex
 			switch (e)
 			{
 				case LINEGATHERTERM.LINEGATHERTERM_TERMCHAR:
-					Com.ToLog(4, "mTAPIEx_OnGatherDigitsTerminated", e.ToString());
+					Com.ToLog((int)Com.LogLevel.DEBUG, "mTAPIEx_OnGatherDigitsTerminated", e.ToString());
 
 					// Set before ReceivedDtmf so that code polling PacketReceived stops while the
 					// packet is being handled.
@@ -446,13 +446,13 @@ namespace Calrario.FARTapiex
 					// A first-digit timeout still hands over whatever was gathered, possibly an
 					// empty string, and PacketReceived stays unchanged.
 					System.Threading.Thread.Sleep(200);
-					Com.ToLog(2, "mTAPIEx_OnGatherDigitsTerminated", e.ToString());
+					Com.ToLog((int)Com.LogLevel.COM_ERROR, "mTAPIEx_OnGatherDigitsTerminated", e.ToString());
 
 					com.ReceivedDtmf(gatheredDigits);
 					break;
 				}
 				case LINEGATHERTERM.LINEGATHERTERM_INTERTIMEOUT:
-					Com.ToLog(4, "mTAPIEx_OnGatherDigitsTerminated", e.ToString());
+					Com.ToLog((int)Com.LogLevel.DEBUG, "mTAPIEx_OnGatherDigitsTerminated", e.ToString());
 
 					com.ReceivedDtmf(gatheredDigits);
 
@@ -461,7 +461,7 @@ namespace Calrario.FARTapiex
 				case LINEGATHERTERM.LINEGATHERTERM_BUFFERFULL:
 					com.PacketReceived = true;		// else we might check a lot while doing this
 
-					Com.ToLog(0, "mTAPIEx_OnGatherDigitsTerminated", e.ToString());
+					Com.ToLog((int)Com.LogLevel.TAPIEX, "mTAPIEx_OnGatherDigitsTerminated", e.ToString());
 					
 					com.ReceivedDtmf(gatheredDigits);
 
@@ -470,14 +470,14 @@ namespace Calrario.FARTapiex
 				// A cancelled gather, as requested by StopGatherDTMF, ends the call without
 				// passing any digits on.
 				case LINEGATHERTERM.LINEGATHERTERM_CANCEL:
-					Com.ToLog(0, "mTAPIEx_OnGatherDigitsTerminated", e.ToString());
+					Com.ToLog((int)Com.LogLevel.TAPIEX, "mTAPIEx_OnGatherDigitsTerminated", e.ToString());
 
 					currCall.Drop();
 					break;
 
 				default: // Should never happen, since no other events are requested.
-					Com.ToLog(3, "mTAPIEx_OnGatherDigitsTerminated", e.ToString());
-					Com.ToLog(3, "mTAPIEx_OnGatherDigitsTerminated", "This should not happen: Contact Calrario");
+					Com.ToLog((int)Com.LogLevel.ERROR, "mTAPIEx_OnGatherDigitsTerminated", e.ToString());
+					Com.ToLog((int)Com.LogLevel.ERROR, "mTAPIEx_OnGatherDigitsTerminated", "This should not happen: Contact Calrario");
 					com.ReceivedDtmf(gatheredDigits);
 					currCall.Drop();
 					break;
@@ -489,16 +489,16 @@ namespace Calrario.FARTapiex
 		#region PUBLIC METHODES
 
 		/// <summary>
-		/// Despite its name, sender is the device name; every entry whose m_Name matches is opened,
-		/// and the last match becomes m_currLine.
+		/// Every entry whose m_Name matches the device name is opened, and the last match becomes
+		/// m_currLine.
 		/// </summary>
-		public void CbLines_SelectedIndexChanged(string sender)
+		public void SelectDevice(string pDeviceName)
 		{
-			Com.ToLog(4, "CbLines_SelectedIndexChanged(object sender)", "Device selected");
+			Com.ToLog((int)Com.LogLevel.DEBUG, "CbLines_SelectedIndexChanged(object sender)", "Device selected");
             	
 			foreach(CLineDevice item in this.lDeviceList)
 			{
-				if (item.m_Name == sender)
+				if (item.m_Name == pDeviceName)
 				{
 					m_currLine = mTAPIEx.GetLineFromDeviceID(item.m_ID);
 
@@ -508,7 +508,7 @@ namespace Calrario.FARTapiex
 		}
 
 		/// <summary>
-		/// Requires a line selected first through CbLines_SelectedIndexChanged; otherwise
+		/// Requires a line selected first through SelectDevice; otherwise
 		/// m_currLine is null and this throws.
 		/// </summary>
 		public void MakeCall(string pPhoneNumber)
@@ -532,7 +532,7 @@ namespace Calrario.FARTapiex
 		
 		public void SendDtmf(object sender, FARCom.SendDtmfEventArgs e)
 		{
-			Com.ToLog(4, "FARTapiex.Tapiex.SendDtmf(object sender, FARCpc.SendDtmfEventArgs e)", "SendDtmf Called");
+			Com.ToLog((int)Com.LogLevel.DEBUG, "FARTapiex.Tapiex.SendDtmf(object sender, FARCpc.SendDtmfEventArgs e)", "SendDtmf Called");
 			
 			m_currCall.GenerateDTMF(e.Packet, TAPI_DIGITMODE.TAPI_DIGITMODE_DTMF);
 			// Blocks the caller for one second after queuing the tones, before
@@ -542,11 +542,11 @@ namespace Calrario.FARTapiex
 
 		public void ReciveDtmf(object sender, FARCom.ReceiveDtmfEventArgs e)
 		{
-			Com.ToLog(4, "ReciveDtmf(object sender, FARCpc.ReceiveDtmfEventArgs e)", "ReciveDtmf called");
+			Com.ToLog((int)Com.LogLevel.DEBUG, "ReciveDtmf(object sender, FARCpc.ReceiveDtmfEventArgs e)", "ReciveDtmf called");
 
 			// Gathers up to 35 digits with no terminating characters, so the gather ends only on a
 			// timeout, a full buffer or a cancel.
-			m_currCall.GatherDigitsEx(Convert.ToInt16("35"), null);
+			m_currCall.GatherDigitsEx(35, null);
 		}
 
 		public void StopGatherDTMF()
@@ -562,7 +562,7 @@ namespace Calrario.FARTapiex
 		/// </summary>
 		public void RemoteProgramCall(object sender, RemoteProgramEventArgs e)
 		{
-			Com.ToLog(4, "mTapiex_OnConnected", "Call is connected");
+			Com.ToLog((int)Com.LogLevel.DEBUG, "mTapiex_OnConnected", "Call is connected");
 
 			_ordinaryCall = false;
 			_progMasterSlaveUnit = e.MasterSlaveUnit;
@@ -579,7 +579,7 @@ namespace Calrario.FARTapiex
 
 		public void DropCall(object sender, System.EventArgs e)
 		{
-			Com.ToLog(4, "DropCall(object sender, System.EventArgs e)", "DropCall Called");
+			Com.ToLog((int)Com.LogLevel.DEBUG, "DropCall(object sender, System.EventArgs e)", "DropCall Called");
 			m_currCall.Drop();
 		}
 
