@@ -669,7 +669,8 @@ namespace Calrario.FARApp
             {
                 if (hit.Type == DataGridViewHitTestType.Cell || hit.Type == DataGridViewHitTestType.RowHeader)
                 {
-                    // Column 2 of the battery alarm grid is the alarm code passed to editCustomerByAlarmCode.
+                    // Column 2 of the battery alarm grid is the alarm code passed to
+                    // editCustomerByAlarmCode.
                     editCustomerByAlarmCode(batteryAlarmDataGridView[2, hit.RowIndex].Value, e);
                 }
                 else

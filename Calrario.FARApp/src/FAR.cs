@@ -725,8 +725,8 @@ namespace Calrario.FARApp
         /// </summary>
         private void editCustomerByAlarmCode(object pCr_alarm_code, EventArgs e)
         {
-            // This is the same forwarding-number guard as in editCustomer, but here pCr_alarm_code carries
-            // the customer key from the grid.
+            // This is the same forwarding-number guard as in editCustomer, but here
+            // pCr_alarm_code carries the customer key from the grid.
             if (fARDataSet.ForwardingRegisters.Rows.Count == 0)
             {
                 MessageBox.Show(Properties.Resources.addForwardFirst, Properties.Resources.application,
