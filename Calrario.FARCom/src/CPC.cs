@@ -38,7 +38,10 @@ namespace Calrario.FARCom
 		public event ReceiveDtmfEventHandler ReceiveDtmf;
         protected virtual void OnReceiveDtmf(ReceiveDtmfEventArgs e) 
         {
-            ReceiveDtmf(this, e);
+            if(ReceiveDtmf != null)
+            {
+                ReceiveDtmf(this, e);
+            }
         }
 
 		public event CancelGatherDTMF CancelGatherDTMF;

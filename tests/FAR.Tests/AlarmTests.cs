@@ -120,6 +120,32 @@ namespace Calrario.FAR.Tests
         }
 
         [Fact]
+        public void APhoneThatHangsUpWhileAskedForItsAlarmCode_LeavesFarAnsweringTheNextCall()
+        {
+            using (MainWindowWithCustomer(24, DateTime.Now))
+            {
+                // The call runs inside the message loop, so the hang-up comes from a timer there.
+                Timer lHangUp = new Timer();
+                lHangUp.Interval = 100;
+                lHangUp.Tick += delegate
+                {
+                    if (_line.Log.Contains("reply " + AlarmPacket(10)))
+                    {
+                        lHangUp.Stop();
+                        _line.HangUp();
+                    }
+                };
+                lHangUp.Start();
+                _line.Ring(Echo, AlarmPacket(10));
+                _line.Ring(Echo, AlarmPacket(26), AlarmPacket(26), Ack, Ack);
+
+                Assert.True(StandInLine.PumpUntil(() => JournalRows() == 1, 120), _line.Log);
+                Assert.Contains("far end hangs up", _line.Log);
+                Assert.Equal("OK", Scalar("SELECT aj_com_status FROM AlarmJournals WHERE aj_alarm_code = @code"));
+            }
+        }
+
+        [Fact]
         public void TheMissingTestAlarmCheck_FlagsACustomerWhoseTestIsLate_ButNotOneWithoutInterval()
         {
             string lUnchecked = _code + "0";
